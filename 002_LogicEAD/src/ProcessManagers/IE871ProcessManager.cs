@@ -1,0 +1,40 @@
+using Common.EAD.Enums;
+using Logic.EAD.Utils;
+using Logic.EAD.Models.IE871;
+using Logic.EAD.Models;
+using Logic.Models;
+
+namespace Logic.EAD.ProcessManagers
+{
+    public class IE871ProcessManager : DocumentProcessManager
+    {
+        public IE871ProcessManager(byte[] pl733DictContent) : base(DocumentType.IE871, pl733DictContent)
+        {
+        }
+        /// <summary>
+        /// Never returns null: null or unreadable content gives a bare new model, and a parse
+        /// failure leaves its message in errorMessage.
+        /// </summary>
+        protected override IBaseDocumentType<HeaderType> GetModel(byte[] content, ref string errorMessage)
+        {
+            IE871Type model = null;
+            if (content != null)
+            {
+                try
+                {
+                    model = _serializer.GetFromBytes<IE871Type>(content);
+                }
+                catch (System.Exception e)
+                {
+                    errorMessage = e.Message;
+                }
+            }
+
+            if (model == null)
+            {
+                model = new IE871Type();
+            }
+            return model;
+        }
+    }
+}
