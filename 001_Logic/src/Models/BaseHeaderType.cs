@@ -1,0 +1,73 @@
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Logic.Models
+{
+    /// <summary>
+    /// The EMCS message header (TMS V3.13).
+    /// </summary>
+    [XmlType(Namespace = "urn:publicid:-:EC:DGTAXUD:EMCS:PHASE4:TMS:V3.13")]
+    public class BaseHeaderType : INotifyPropertyChanged
+    {
+        private string messageSenderField;
+        private string messageRecipientField;
+        private System.DateTime dateOfPreparationField;
+        private System.DateTime timeOfPreparationField;
+        private string messageIdentifierField;
+        private string correlationIdentifierField;
+
+        /// <summary>
+        /// The pattern a message sender must fit; shared by every header.
+        /// </summary>
+        public static string MessageSenderPattern { get; set; }
+
+        [XmlElement(Order = 0)]
+        public string MessageSender
+        {
+            get { return this.messageSenderField; }
+            set { this.messageSenderField = value; this.RaisePropertyChanged("MessageSender"); }
+        }
+
+        [XmlElement(Order = 1)]
+        public string MessageRecipient
+        {
+            get { return this.messageRecipientField; }
+            set { this.messageRecipientField = value; this.RaisePropertyChanged("MessageRecipient"); }
+        }
+
+        [XmlElement(DataType = "date", Order = 2)]
+        public System.DateTime DateOfPreparation
+        {
+            get { return this.dateOfPreparationField; }
+            set { this.dateOfPreparationField = value; this.RaisePropertyChanged("DateOfPreparation"); }
+        }
+
+        [XmlElement(DataType = "time", Order = 3)]
+        public System.DateTime TimeOfPreparation
+        {
+            get { return this.timeOfPreparationField; }
+            set { this.timeOfPreparationField = value; this.RaisePropertyChanged("TimeOfPreparation"); }
+        }
+
+        [XmlElement(Order = 4)]
+        public string MessageIdentifier
+        {
+            get { return this.messageIdentifierField; }
+            set { this.messageIdentifierField = value; this.RaisePropertyChanged("MessageIdentifier"); }
+        }
+
+        [XmlElement(Order = 5)]
+        public string CorrelationIdentifier
+        {
+            get { return this.correlationIdentifierField; }
+            set { this.correlationIdentifierField = value; this.RaisePropertyChanged("CorrelationIdentifier"); }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+    }
+}
