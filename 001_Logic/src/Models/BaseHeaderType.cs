@@ -1,13 +1,15 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
+using Logic.Models.Extensions.Validations;
+using Logic.Utils;
 
 namespace Logic.Models
 {
     /// <summary>
-    /// The EMCS message header (TMS V3.13).
+    /// The EMCS message header (TMS V3.13); the message sender is checked against MessageSenderPattern.
     /// </summary>
     [XmlType(Namespace = "urn:publicid:-:EC:DGTAXUD:EMCS:PHASE4:TMS:V3.13")]
-    public class BaseHeaderType : INotifyPropertyChanged
+    public class BaseHeaderType : DataErrorInfoBaseNotifier, INotifyPropertyChanged
     {
         private string messageSenderField;
         private string messageRecipientField;
@@ -61,6 +63,21 @@ namespace Logic.Models
         {
             get { return this.correlationIdentifierField; }
             set { this.correlationIdentifierField = value; this.RaisePropertyChanged("CorrelationIdentifier"); }
+        }
+
+        protected override void InitiatePropertyValidatorDictionary()
+        {
+            this.AddOrReplaceModelValidator(nameof(this.MessageSender), this.MessageSender, new ModelValidator
+            {
+                FieldName = "Nadawca komunikatu",
+                IsRequired = true,
+                Pattern = MessageSenderPattern
+            });
+        }
+
+        protected override void CallPropertyChanged(string propertyName)
+        {
+            this.RaisePropertyChanged(propertyName);
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
