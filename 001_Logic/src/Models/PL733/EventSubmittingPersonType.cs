@@ -1,36 +1,30 @@
-namespace Logic.EAD.Models.PL733 {
-    using System.Xml.Serialization;
-    using System;
-
-
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EAD/PL733/2025/02/")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+namespace Logic.Models.PL733
+{
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class CancellationReasonType : object, Logic.Models.Interfaces.ICancellationReasonType, Logic.Models.Interfaces.IDictionaryEntryType, System.ComponentModel.INotifyPropertyChanged {
-        
-        private string cancellationReasonCodeField;
-        
-        private LSDDescriptionType[] languageSpecificDataField;
-        
-        private ActionType actionField;
-        
-        Logic.Models.Interfaces.ILSDDescriptionType[] Logic.Models.Interfaces.ICancellationReasonType.LanguageSpecificData => this.LanguageSpecificData;
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EAD/PL733/2025/02/")]
+    public class EventSubmittingPersonType : object, Logic.Models.Interfaces.IDictionaryEntryType, System.ComponentModel.INotifyPropertyChanged {
+        private string eventSubmittingPersonCodeField;
 
-        Logic.Models.Interfaces.IActionType Logic.Models.Interfaces.IDictionaryEntryType.Action => this.Action;
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
-        public string CancellationReasonCode {
+        private LSDDescriptionType[] languageSpecificDataField;
+
+        private ActionType actionField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="token")]
+        public string EventSubmittingPersonCode {
             get {
-                return this.cancellationReasonCodeField;
+                return this.eventSubmittingPersonCodeField;
             }
             set {
-                this.cancellationReasonCodeField = value;
-                this.RaisePropertyChanged("CancellationReasonCode");
+                this.eventSubmittingPersonCodeField = value;
+                this.RaisePropertyChanged("EventSubmittingPersonCode");
             }
         }
-        
+
+        /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
         [System.Xml.Serialization.XmlArrayItemAttribute("Description", IsNullable=false)]
         public LSDDescriptionType[] LanguageSpecificData {
@@ -42,7 +36,8 @@ namespace Logic.EAD.Models.PL733 {
                 this.RaisePropertyChanged("LanguageSpecificData");
             }
         }
-        
+
+        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public ActionType Action {
             get {
@@ -53,9 +48,13 @@ namespace Logic.EAD.Models.PL733 {
                 this.RaisePropertyChanged("Action");
             }
         }
-        
+
+        Logic.Models.Interfaces.IActionType Logic.Models.Interfaces.IDictionaryEntryType.Action {
+            get { return this.Action; }
+        }
+
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
+
         protected void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {

@@ -1,36 +1,30 @@
-namespace Logic.EAD.Models.PL733 {
-    using System.Xml.Serialization;
-    using System;
-
-
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EAD/PL733/2025/02/")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+namespace Logic.Models.PL733
+{
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class CnCodeType : object, Logic.Models.Interfaces.ICnCodeType, Logic.Models.Interfaces.IDictionaryEntryType, System.ComponentModel.INotifyPropertyChanged {
-        
-        private string cnCodeField;
-        
-        private LSDDescriptionType[] languageSpecificDataField;
-        
-        private ActionType actionField;
-        
-        Logic.Models.Interfaces.ILSDDescriptionType[] Logic.Models.Interfaces.ICnCodeType.LanguageSpecificData => this.LanguageSpecificData;
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EAD/PL733/2025/02/")]
+    public class ExciseProductsCategoryType : object, Logic.Models.Interfaces.IExciseProductsCategoryType, Logic.Models.Interfaces.IDictionaryEntryType, System.ComponentModel.INotifyPropertyChanged {
+        private string exciseProductsCategoryCodeField;
 
-        Logic.Models.Interfaces.IActionType Logic.Models.Interfaces.IDictionaryEntryType.Action => this.Action;
-        
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
-        public string CnCode {
+        private LSDDescriptionType[] languageSpecificDataField;
+
+        private ActionType actionField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="token")]
+        public string ExciseProductsCategoryCode {
             get {
-                return this.cnCodeField;
+                return this.exciseProductsCategoryCodeField;
             }
             set {
-                this.cnCodeField = value;
-                this.RaisePropertyChanged("CnCode");
+                this.exciseProductsCategoryCodeField = value;
+                this.RaisePropertyChanged("ExciseProductsCategoryCode");
             }
         }
-        
+
+        /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
         [System.Xml.Serialization.XmlArrayItemAttribute("Description", IsNullable=false)]
         public LSDDescriptionType[] LanguageSpecificData {
@@ -42,7 +36,8 @@ namespace Logic.EAD.Models.PL733 {
                 this.RaisePropertyChanged("LanguageSpecificData");
             }
         }
-        
+
+        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public ActionType Action {
             get {
@@ -53,9 +48,17 @@ namespace Logic.EAD.Models.PL733 {
                 this.RaisePropertyChanged("Action");
             }
         }
-        
+
+        Logic.Models.Interfaces.ILSDDescriptionType[] Logic.Models.Interfaces.IExciseProductsCategoryType.LanguageSpecificData {
+            get { return this.LanguageSpecificData; }
+        }
+
+        Logic.Models.Interfaces.IActionType Logic.Models.Interfaces.IDictionaryEntryType.Action {
+            get { return this.Action; }
+        }
+
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
+
         protected void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {

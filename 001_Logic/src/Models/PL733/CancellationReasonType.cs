@@ -1,4 +1,4 @@
-namespace Logic.EAD.Models.PL733 {
+namespace Logic.Models.PL733 {
     using System.Xml.Serialization;
     using System;
 
@@ -8,35 +8,38 @@ namespace Logic.EAD.Models.PL733 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class CorrespondenceCnCodeExciseProductType : object, Logic.Models.Interfaces.ICorrespondenceCnCodeExciseProductType, Logic.Models.Interfaces.IDictionaryEntryType, System.ComponentModel.INotifyPropertyChanged {
+    public class CancellationReasonType : object, Logic.Models.Interfaces.ICancellationReasonType, Logic.Models.Interfaces.IDictionaryEntryType, System.ComponentModel.INotifyPropertyChanged {
         
-        private string cnCodeField;
+        private string cancellationReasonCodeField;
         
-        private string exciseProductCodeField;
+        private LSDDescriptionType[] languageSpecificDataField;
         
         private ActionType actionField;
         
+        Logic.Models.Interfaces.ILSDDescriptionType[] Logic.Models.Interfaces.ICancellationReasonType.LanguageSpecificData => this.LanguageSpecificData;
+
         Logic.Models.Interfaces.IActionType Logic.Models.Interfaces.IDictionaryEntryType.Action => this.Action;
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=0)]
-        public string CnCode {
+        public string CancellationReasonCode {
             get {
-                return this.cnCodeField;
+                return this.cancellationReasonCodeField;
             }
             set {
-                this.cnCodeField = value;
-                this.RaisePropertyChanged("CnCode");
+                this.cancellationReasonCodeField = value;
+                this.RaisePropertyChanged("CancellationReasonCode");
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="token", Order=1)]
-        public string ExciseProductCode {
+        [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Description", IsNullable=false)]
+        public LSDDescriptionType[] LanguageSpecificData {
             get {
-                return this.exciseProductCodeField;
+                return this.languageSpecificDataField;
             }
             set {
-                this.exciseProductCodeField = value;
-                this.RaisePropertyChanged("ExciseProductCode");
+                this.languageSpecificDataField = value;
+                this.RaisePropertyChanged("LanguageSpecificData");
             }
         }
         

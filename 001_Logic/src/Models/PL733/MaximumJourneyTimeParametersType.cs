@@ -1,31 +1,43 @@
-namespace Logic.ESAD.Models.PL733
+namespace Logic.Models.PL733
 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EAD/PL733/2025/02/")]
-    public class ManualClosureRequestReasonType : object, Logic.Models.Interfaces.IDictionaryEntryType, System.ComponentModel.INotifyPropertyChanged {
-        private string manualClosureRequestReasonCodeField;
+    public class MaximumJourneyTimeParametersType : object, Logic.Models.Interfaces.IMaximumJourneyTimeParametersType, Logic.Models.Interfaces.IDictionaryEntryType, System.ComponentModel.INotifyPropertyChanged {
+        private string transportModeCodeField;
+
+        private string maximumJourneyTimeField;
 
         private ActionType actionField;
 
-        private LSDDescriptionType[] languageSpecificDataField;
-
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="token")]
-        public string ManualClosureRequestReasonCode {
+        public string TransportModeCode {
             get {
-                return this.manualClosureRequestReasonCodeField;
+                return this.transportModeCodeField;
             }
             set {
-                this.manualClosureRequestReasonCodeField = value;
-                this.RaisePropertyChanged("ManualClosureRequestReasonCode");
+                this.transportModeCodeField = value;
+                this.RaisePropertyChanged("TransportModeCode");
             }
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=1, DataType="token")]
+        public string MaximumJourneyTime {
+            get {
+                return this.maximumJourneyTimeField;
+            }
+            set {
+                this.maximumJourneyTimeField = value;
+                this.RaisePropertyChanged("MaximumJourneyTime");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public ActionType Action {
             get {
                 return this.actionField;
@@ -33,19 +45,6 @@ namespace Logic.ESAD.Models.PL733
             set {
                 this.actionField = value;
                 this.RaisePropertyChanged("Action");
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(Order=2)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("Description", IsNullable=false)]
-        public LSDDescriptionType[] LanguageSpecificData {
-            get {
-                return this.languageSpecificDataField;
-            }
-            set {
-                this.languageSpecificDataField = value;
-                this.RaisePropertyChanged("LanguageSpecificData");
             }
         }
 

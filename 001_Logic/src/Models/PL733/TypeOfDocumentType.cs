@@ -1,43 +1,31 @@
-namespace Logic.ESAD.Models.PL733
+namespace Logic.Models.PL733
 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EAD/PL733/2025/02/")]
-    public class ManualClosureRejectionReasonType : object, Logic.Models.Interfaces.IDictionaryEntryType, System.ComponentModel.INotifyPropertyChanged {
-        private string manualClosureRejectionReasonCodeField;
-
-        private ActionType actionField;
+    public class TypeOfDocumentType : object, Logic.Models.Interfaces.IDictionaryEntryType, System.ComponentModel.INotifyPropertyChanged {
+        private string documentTypeField;
 
         private LSDDescriptionType[] languageSpecificDataField;
 
+        private ActionType actionField;
+
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="token")]
-        public string ManualClosureRejectionReasonCode {
+        public string DocumentType {
             get {
-                return this.manualClosureRejectionReasonCodeField;
+                return this.documentTypeField;
             }
             set {
-                this.manualClosureRejectionReasonCodeField = value;
-                this.RaisePropertyChanged("ManualClosureRejectionReasonCode");
+                this.documentTypeField = value;
+                this.RaisePropertyChanged("DocumentType");
             }
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public ActionType Action {
-            get {
-                return this.actionField;
-            }
-            set {
-                this.actionField = value;
-                this.RaisePropertyChanged("Action");
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(Order=2)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
         [System.Xml.Serialization.XmlArrayItemAttribute("Description", IsNullable=false)]
         public LSDDescriptionType[] LanguageSpecificData {
             get {
@@ -46,6 +34,18 @@ namespace Logic.ESAD.Models.PL733
             set {
                 this.languageSpecificDataField = value;
                 this.RaisePropertyChanged("LanguageSpecificData");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public ActionType Action {
+            get {
+                return this.actionField;
+            }
+            set {
+                this.actionField = value;
+                this.RaisePropertyChanged("Action");
             }
         }
 

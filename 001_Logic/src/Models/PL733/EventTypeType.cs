@@ -1,12 +1,12 @@
-namespace Logic.ESAD.Models.PL733
+namespace Logic.Models.PL733
 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EAD/PL733/2025/02/")]
-    public class LanguageCodeType : object, Logic.Models.Interfaces.ILanguageCodeType, Logic.Models.Interfaces.IDictionaryEntryType, System.ComponentModel.INotifyPropertyChanged {
-        private string languageCodeField;
+    public class EventTypeType : object, Logic.Models.Interfaces.IDictionaryEntryType, System.ComponentModel.INotifyPropertyChanged {
+        private string eventTypeCodeField;
 
         private LSDDescriptionType[] languageSpecificDataField;
 
@@ -14,13 +14,13 @@ namespace Logic.ESAD.Models.PL733
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0, DataType="token")]
-        public string LanguageCode {
+        public string EventTypeCode {
             get {
-                return this.languageCodeField;
+                return this.eventTypeCodeField;
             }
             set {
-                this.languageCodeField = value;
-                this.RaisePropertyChanged("LanguageCode");
+                this.eventTypeCodeField = value;
+                this.RaisePropertyChanged("EventTypeCode");
             }
         }
 
@@ -47,10 +47,6 @@ namespace Logic.ESAD.Models.PL733
                 this.actionField = value;
                 this.RaisePropertyChanged("Action");
             }
-        }
-
-        Logic.Models.Interfaces.ILSDDescriptionType[] Logic.Models.Interfaces.ILanguageCodeType.LanguageSpecificData {
-            get { return this.LanguageSpecificData; }
         }
 
         Logic.Models.Interfaces.IActionType Logic.Models.Interfaces.IDictionaryEntryType.Action {

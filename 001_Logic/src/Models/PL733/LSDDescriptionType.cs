@@ -1,4 +1,4 @@
-namespace Logic.ESAD.Models.PL733
+namespace Logic.Models.PL733
 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,4 +1,4 @@
-namespace Logic.EAD.Models.PL733 {
+namespace Logic.Models.PL733 {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
