@@ -459,7 +459,7 @@ public class BodyEadType : DataErrorInfoBaseNotifier, System.ComponentModel.INot
                 return true;
             }
 
-            if (ExciseProductBinding?.Value != null && ExciseProductBinding.Value.DensityApplicabilityFlag == Flag.Enabled)
+            if (ExciseProductBinding?.Value != null && ExciseProductBinding.Value.DensityApplicabilityFlag == Flag.YES_OR_TRUE)
             {
                 return true;
             }
@@ -518,7 +518,7 @@ public class BodyEadType : DataErrorInfoBaseNotifier, System.ComponentModel.INot
         AddOrReplaceModelValidator(nameof(DensityBinding), DensityBinding, new ModelValidator
         {
             FieldName = Strings.FieldDensity,
-            RequirementCondition = () => ExciseProductBinding?.Value != null && ExciseProductBinding.Value.DensityApplicabilityFlag == Flag.Enabled && ExciseProductCode != "O100" && ExciseProductCode != "N100"
+            RequirementCondition = () => ExciseProductBinding?.Value != null && ExciseProductBinding.Value.DensityApplicabilityFlag == Flag.YES_OR_TRUE && ExciseProductCode != "O100" && ExciseProductCode != "N100"
         });
         AddOrReplaceModelValidator(nameof(FiscalMarkUsedFlagString), FiscalMarkUsedFlagSpecified, new ModelValidator
         {
@@ -569,15 +569,15 @@ public class BodyEadType : DataErrorInfoBaseNotifier, System.ComponentModel.INot
 
     protected virtual void SetSpecifiedFields(IExciseProductType exciseProduct)
     {
-        AlcoholicStrengthByVolumeInPercentageSpecified = exciseProduct?.AlcoholicStrengthApplicabilityFlag == Flag.Enabled;
+        AlcoholicStrengthByVolumeInPercentageSpecified = exciseProduct?.AlcoholicStrengthApplicabilityFlag == Flag.YES_OR_TRUE;
         if (!AlcoholicStrengthByVolumeInPercentageSpecified)
             AlcoholicStrengthBinding = null;
 
-        DegreePlatoSpecified = exciseProduct?.DegreePlatoApplicabilityFlag == Flag.Enabled;
+        DegreePlatoSpecified = exciseProduct?.DegreePlatoApplicabilityFlag == Flag.YES_OR_TRUE;
         if (!DegreePlatoSpecified)
             DegreePlatoBinding = null;
 
-        DensitySpecified = (exciseProduct?.DensityApplicabilityFlag == Flag.Enabled || (exciseProduct.ExciseProductCode == "O100" || exciseProduct.ExciseProductCode == "N100"));
+        DensitySpecified = (exciseProduct?.DensityApplicabilityFlag == Flag.YES_OR_TRUE || (exciseProduct.ExciseProductCode == "O100" || exciseProduct.ExciseProductCode == "N100"));
         if (!DensitySpecified)
             DensityBinding = null;
 

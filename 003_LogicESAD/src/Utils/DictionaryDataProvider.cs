@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Common;
 using Common.ESAD.Enums;
-using Logic.ESAD.Models.PL733;
+using Logic.Models.PL733;
 using Logic.Utils;
 
 namespace Logic.ESAD.Utils
@@ -115,7 +115,7 @@ namespace Logic.ESAD.Utils
         {
             return this.GetEnumDictionary<Logic.Models.DestinationTypeCode,
                 Gallatro.Emcs.Common.Common.Enums.Description>()
-            .Where(i => { return ((int)i.Value >= 9 && i.Value != Logic.Models.DestinationTypeCode.WSP); });
+            .Where(i => { return ((int)i.Value >= 9 && i.Value != Logic.Models.DestinationTypeCode.ReturnToThePlaceOfDispatchOfTheConsignor); });
         }
         public IEnumerable<DictionaryItem<Logic.Models.Interfaces.IExciseProductType>> GetESADExciseProducts()
         {

@@ -12,6 +12,7 @@ using Logic.ESAD.Models.IE837;
 using Logic.ESAD.Models.IE871;
 using Logic.ESAD.Models.TraderToEAD;
 using Gallatro.Emcs.Common.Common;
+using MessageType = Gallatro.Emcs.Common.Common.MessageType;
 
 namespace Logic.ESAD.Utils
 {
@@ -46,7 +47,7 @@ namespace Logic.ESAD.Utils
                 // The envelope type is kept in its own map apart from the message types it wraps.
                 envelopeMessageType2Namespaces = new Dictionary<System.Type, XmlSerializerNamespaces>()
                     {
-                        { typeof(TraderToEADType), MessageNamespaceHelper.GetCurrentNamespacesForDeserializationByType(EnvelopeMessageType.TraderToEADType) },
+                        { typeof(TraderToEADType), MessageNamespaceHelper.GetCurrentNamespacesForDeserializationByType(EnvelopeMessageType.T2E) },
                     };
             }
         }

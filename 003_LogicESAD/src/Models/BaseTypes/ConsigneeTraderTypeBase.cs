@@ -2,6 +2,7 @@ using Logic.ESAD.Models.Interfaces;
 using Logic.Models.Extensions.Validations;
 
 namespace Logic.ESAD.Models.BaseTypes {
+    using Utils = Logic.Utils;
     /// <summary>
     /// Shared validation rules for consignee trader details; a derived class must also implement
     /// IConsigneeTraderType, or building the validators throws.

@@ -2,6 +2,7 @@ using Logic.ESAD.Models.Interfaces;
 using Logic.Models.Extensions.Validations;
 
 namespace Logic.ESAD.Models.BaseTypes {
+    using Utils = Logic.Utils;
 
     public abstract class ExciseMovementEadTypeBase : DataErrorInfoBaseNotifier
     {

@@ -2,6 +2,7 @@ using Logic.ESAD.Models.Interfaces;
 using Logic.Models.Extensions.Validations;
 
 namespace Logic.ESAD.Models.BaseTypes {
+    using Utils = Logic.Utils;
     /// <summary>
     /// Shared trader validation; unlike the consignee base, the identifier here is required and
     /// patterned by default.

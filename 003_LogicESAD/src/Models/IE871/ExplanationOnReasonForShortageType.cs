@@ -101,7 +101,7 @@ namespace Logic.ESAD.Models.IE871
         {
             get
             {
-                if (this.ConsigneeTrader == null && this.AttributesBinding.SubmitterType == Logic.Models.SubmitterType.C)
+                if (this.ConsigneeTrader == null && this.AttributesBinding.SubmitterType == Logic.Models.SubmitterType.Consignee)
                 {
                     this.ConsigneeTrader = new ConsigneeTraderType();
                 }
@@ -137,7 +137,7 @@ namespace Logic.ESAD.Models.IE871
         {
             get
             {
-                if (this.ConsignorTrader == null && this.AttributesBinding.SubmitterType == Logic.Models.SubmitterType.E)
+                if (this.ConsignorTrader == null && this.AttributesBinding.SubmitterType == Logic.Models.SubmitterType.Consignor)
                 {
                     this.ConsignorTrader = new ConsignorTraderType();
                 }
@@ -157,7 +157,7 @@ namespace Logic.ESAD.Models.IE871
             set
             {
                 this.AttributesBinding.SubmitterType = value;
-                if (value == Logic.Models.SubmitterType.E)
+                if (value == Logic.Models.SubmitterType.Consignor)
                 {
                     this.ConsigneeTraderBinding = null;
                     if(this.ConsignorTraderBinding == null)
@@ -166,7 +166,7 @@ namespace Logic.ESAD.Models.IE871
                     }
                     this.RaisePropertyChanged("ConsignorTraderBinding");
                 }
-                else if (value == Logic.Models.SubmitterType.C)
+                else if (value == Logic.Models.SubmitterType.Consignee)
                 {
                     this.ConsignorTraderBinding = null;
                     if(this.ConsigneeTraderBinding == null)

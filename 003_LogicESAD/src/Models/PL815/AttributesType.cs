@@ -43,7 +43,7 @@ namespace Logic.ESAD.Models.PL815 {
         {
             get
             {
-                this.SubmissionMessageType = SubmissionType.D;
+                this.SubmissionMessageType = SubmissionType.SUBMISSION_FOR_EXCISE_DUTY_PAID;
                 return this.SubmissionMessageType;
             }
 

@@ -57,7 +57,7 @@ namespace Logic.ESAD.Models.PL816 {
             {
                 bool result = this.BodyEsadObservableCollection.Count > 0
                     ? this.BodyEsadObservableCollection.All(b =>
-                        ((BodyEsadType)b).ZeroRatedExciseTaxString == EnumHelper.GetXmlEnumAttribute(Logic.Models.Flag.T))
+                        ((BodyEsadType)b).ZeroRatedExciseTaxString == EnumHelper.GetXmlEnumAttribute(Logic.Models.Flag.YES_OR_TRUE))
                     : false;
 
                 if (!result && this.MovementGuarantee == null)

@@ -1,6 +1,6 @@
 using Logic.Models;
 using Logic.Models.Extensions.Validations;
-using Pcsi.Emcs.Common.MessagesModel.Business.Types;
+using Gallatro.Emcs.Common.MessagesModel.Business.Types;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
@@ -9,6 +9,7 @@ using System.Xml.Serialization;
 
 namespace Logic.ESAD.Models.PL817
 {
+    using Utils = Logic.Utils;
     /// <remarks/>
     [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [SerializableAttribute()]
@@ -27,7 +28,7 @@ namespace Logic.ESAD.Models.PL817
             }
             set
             {
-                DateAndTimeOfDelivery = (Pcsi.Emcs.Common.MessagesModel.Business.Types.DateTimeType)value.ToUniversalTime();
+                DateAndTimeOfDelivery = (Gallatro.Emcs.Common.MessagesModel.Business.Types.DateTimeType)value.ToUniversalTime();
                 RaisePropertyChanged("DateAndTimeOfDelivery");
             }
         }
@@ -51,11 +52,11 @@ namespace Logic.ESAD.Models.PL817
 
         /// <remarks/>
         [XmlElementAttribute(Order = 0)]
-        public Pcsi.Emcs.Common.MessagesModel.Business.Types.DateTimeType DateAndTimeOfDelivery
+        public Gallatro.Emcs.Common.MessagesModel.Business.Types.DateTimeType DateAndTimeOfDelivery
         {
             get
             {
-                return (Pcsi.Emcs.Common.MessagesModel.Business.Types.DateTimeType)this.dateAndTimeOfDeliveryField;
+                return (Gallatro.Emcs.Common.MessagesModel.Business.Types.DateTimeType)this.dateAndTimeOfDeliveryField;
             }
             set
             {

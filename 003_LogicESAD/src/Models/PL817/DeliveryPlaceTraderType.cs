@@ -8,6 +8,7 @@ using System.Xml.Serialization;
 
 namespace Logic.ESAD.Models.PL817
 {
+    using Utils = Logic.Utils;
     /// <remarks/>
     [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [SerializableAttribute()]

@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using Pcsi.Emcs.Common.MessagesModel;
+using Gallatro.Emcs.Common.MessagesModel;
 
 
 namespace Logic.ESAD.Models.PL817 {
