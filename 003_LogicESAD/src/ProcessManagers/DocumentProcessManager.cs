@@ -3,6 +3,7 @@ using Logic.BusinessValidation;
 using Logic.ESAD.Models;
 using Logic.ESAD.Utils;
 using Logic.Interfaces;
+using Logic.Models;
 using Logic.ProcessManagers;
 using Logic.Results;
 using Logic.Results.ValidationResults;
@@ -18,7 +19,7 @@ using Gallatro.Emcs.Common.FOPTransforms;
 
 namespace Logic.ESAD.ProcessManagers
 {
-    public class DocumentProcessManager : BaseProcessManager<DocumentType, HeaderType>,
+    public abstract class DocumentProcessManager : BaseProcessManager<DocumentType, HeaderType>,
         IDocumentProcessManager<DocumentType, HeaderType>
     {
         /// <summary>
