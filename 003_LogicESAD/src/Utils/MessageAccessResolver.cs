@@ -31,7 +31,7 @@ namespace Logic.ESAD.Utils
                 var enumOriginTypeCode = EnumHelper.ParseByXmlEnumAttribute<Logic.Models.OriginTypeCode>(originTypeCode);
 
                 // Access is granted only when the draft's origin type is Import.
-                return enumOriginTypeCode == Logic.Models.OriginTypeCode.Import;
+                return enumOriginTypeCode == Logic.Models.OriginTypeCode.ORIGIN_IMPORT;
             }
             catch
             {
