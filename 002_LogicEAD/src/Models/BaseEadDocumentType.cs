@@ -8,7 +8,7 @@ using Logic.EAD.Models.TraderToEAD;
 
 namespace Logic.EAD.Models
 {
-    public class BaseEadDocumentType : IBaseDocumentType<HeaderType>, INotifyPropertyChanged
+    public partial class BaseEadDocumentType : IBaseDocumentType<HeaderType>, INotifyPropertyChanged
     {
         private HeaderType headerField;
 

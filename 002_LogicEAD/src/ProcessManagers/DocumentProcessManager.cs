@@ -7,7 +7,7 @@ using Logic.ProcessManagers;
 using Logic.Results;
 using Logic.Results.ValidationResults;
 using Logic.Utils;
-using Pcsi.Emcs.Common.Common;
+using Gallatro.Emcs.Common.Common;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -71,9 +71,9 @@ namespace Logic.EAD.ProcessManagers
                 var documentXslEnum = DocumentTypeHelper.GetDocumentXslEnum(MessageType);
                 // Only the PL733Lot layout has an emergency-mode variant; for every other layout
                 // the emergency flag has no effect.
-                if(documentXslEnum == Pcsi.Emcs.Common.FOPTransforms.DocumentXslEnum.PL733Lot && IsEmergencyModeEnabled)
+                if(documentXslEnum == Gallatro.Emcs.Common.FOPTransforms.DocumentXslEnum.PL733Lot && IsEmergencyModeEnabled)
                 {
-                    documentXslEnum = Pcsi.Emcs.Common.FOPTransforms.DocumentXslEnum.PL733LotWithNoCheckDigits;
+                    documentXslEnum = Gallatro.Emcs.Common.FOPTransforms.DocumentXslEnum.PL733LotWithNoCheckDigits;
                 }
                 var pdfStream = pdfGenerator.GeneratePdf(messageContent, documentXslEnum);
                 using (var fileStream = new FileStream(pdfFileName, FileMode.Create, FileAccess.Write))

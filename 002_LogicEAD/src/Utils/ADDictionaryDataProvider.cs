@@ -11,7 +11,7 @@ namespace Logic.EAD.Utils
     using Logic.EAD.Interfaces;
     using System.Xml.Serialization;
     using Logic.Interfaces;
-    using Pcsi.Emcs.Common.Common.Enums;
+    using Gallatro.Emcs.Common.Common.Enums;
 
     /// <summary>
     /// Class for AD dictionary data provider.

@@ -17,9 +17,9 @@ namespace Logic.EAD.Utils
     using System;
     using System.Collections.Generic;
     using System.Xml.Serialization;
-    using Pcsi.Emcs.Common.Common;
+    using Gallatro.Emcs.Common.Common;
     using Logic.EAD.Models.IE871;
-    using MessageType = Pcsi.Emcs.Common.Common.MessageType;
+    using MessageType = Gallatro.Emcs.Common.Common.MessageType;
 
     /// <summary>
     /// Class serializer EAD
@@ -63,7 +63,7 @@ namespace Logic.EAD.Utils
                 // Only the trader envelope is registered, matching the envelope type returned by
                 // BaseEADDocumentType.
                 ADSerializer.envelopeMessageType2Namespaces[typeof(TraderToEADType)] =
-                     MessageNamespaceHelper.GetCurrentNamespacesForDeserializationByType(EnvelopeMessageType.TraderToEAD);
+                     MessageNamespaceHelper.GetCurrentNamespacesForDeserializationByType(EnvelopeMessageType.T2E);
             }
         }
         #endregion

@@ -1,7 +1,7 @@
 using Common;
 using Common.EAD.Enums;
 using Logic.Utils;
-using Pcsi.Emcs.Common.Common.Enums;
+using Gallatro.Emcs.Common.Common.Enums;
 using System.Text.RegularExpressions;
 
 namespace Logic.EAD.Utils

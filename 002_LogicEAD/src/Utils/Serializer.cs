@@ -12,11 +12,12 @@ using Logic.EAD.Models.PL817;
 using Logic.EAD.Models.PL818;
 using Logic.EAD.Models.PL825;
 using Logic.EAD.Models.TraderToEAD;
-using Pcsi.Emcs.Common.Common;
+using Gallatro.Emcs.Common.Common;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using EnvelopeMessageType = Pcsi.Emcs.Common.Common.EnvelopeMessageType;
+using EnvelopeMessageType = Gallatro.Emcs.Common.Common.EnvelopeMessageType;
+using MessageType = Gallatro.Emcs.Common.Common.MessageType;
 
 namespace Logic.EAD.Utils
 {

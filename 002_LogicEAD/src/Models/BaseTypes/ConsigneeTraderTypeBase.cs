@@ -3,6 +3,7 @@ namespace Logic.EAD.Models.BaseTypes
     using System;
     using Logic.EAD.Models.Interfaces;
     using Logic.Models.Extensions.Validations;
+    using Utils = Logic.Utils;
 
     /// <summary>
     /// Validation rules for consignee address models. The fields are read through

@@ -2,10 +2,7 @@ namespace Logic.EAD.Models.BaseTypes
 {
     using System;
     using Logic.EAD.Models.Interfaces;
-    using Logic.Enums;
-    using Logic.Models.EADSER;
     using Logic.Models.Extensions.Validations;
-    using Logic.Tools;
     using Logic.Utils;
 
     public abstract class ExciseMovementEadTypeBase : DataErrorInfoBaseNotifier

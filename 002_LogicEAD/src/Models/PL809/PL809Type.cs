@@ -12,7 +12,7 @@ namespace Logic.EAD.Models.PL809 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EAD/PL809/2025/02/")]
     [System.Xml.Serialization.XmlRootAttribute("PL809", Namespace="http://www.mf.gov.pl/schematy/EAD/PL809/2025/02/", IsNullable=false)]
-    public class PL809Type : BaseDocumentModelType {
+    public class PL809Type : BaseEadDocumentType {
         
         private BodyType bodyField;
 

@@ -11,7 +11,7 @@ namespace Logic.EAD.Models.PL825 {
     using Logic.Models.Interfaces;
     using Logic.Utils;
     using System.Linq;
-    using Pcsi.Emcs.Common.Common.Enums;
+    using Gallatro.Emcs.Common.Common.Enums;
     
     
     /// <remarks/>
@@ -466,7 +466,7 @@ namespace Logic.EAD.Models.PL825 {
 
         protected void SetSpecifiedFields(IExciseProductType exciseProduct)
         {
-            DensitySpecified = exciseProduct?.DensityApplicabilityFlag == Flag.Applicable;
+            DensitySpecified = exciseProduct?.DensityApplicabilityFlag == Flag.YES_OR_TRUE;
             if (!DensitySpecified)
                 DensityBinding = null;
         }

@@ -13,7 +13,7 @@ namespace Logic.EAD.Models.PL825
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.mf.gov.pl/schematy/EAD/PL825/2025/02/")]
     [System.Xml.Serialization.XmlRootAttribute("PL825", Namespace = "http://www.mf.gov.pl/schematy/EAD/PL825/2025/02/", IsNullable = false)]
-    public partial class PL825Type : BaseDocumentModelType, System.ComponentModel.INotifyPropertyChanged
+    public partial class PL825Type : BaseEadDocumentType, System.ComponentModel.INotifyPropertyChanged
     {
         private BodyType bodyField;
 
@@ -255,8 +255,8 @@ namespace Logic.EAD.Models.PL825
         {
             var changedTransportArrangementValue = ChangedTransportArrangement;
             return ChangedTransportArrangementSpecified &&
-                   (changedTransportArrangementValue == TransportArrangement.Warehousekeeper ||
-                    changedTransportArrangementValue == TransportArrangement.ExciseTaxRepresentative);
+                   (changedTransportArrangementValue == TransportArrangement.OWNER_OF_GOODS ||
+                    changedTransportArrangementValue == TransportArrangement.OTHER);
         }
 
         [System.Xml.Serialization.XmlElementAttribute(DataType = "token", Order = 0)]

@@ -8,7 +8,7 @@ namespace Logic.EAD.Models.PLMIPS
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.mf.gov.pl/schematy/EAD/PLMIPS/2025/02/")]
     [System.Xml.Serialization.XmlRootAttribute("PLMIPS", Namespace = "http://www.mf.gov.pl/schematy/EAD/PLMIPS/2025/02/", IsNullable = false)]
-    public class PLMIPSType : BaseDocumentModelType, System.ComponentModel.INotifyPropertyChanged
+    public class PLMIPSType : BaseEadDocumentType, System.ComponentModel.INotifyPropertyChanged
     {
         private BodyType bodyField;
 
