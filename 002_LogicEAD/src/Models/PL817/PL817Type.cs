@@ -1,0 +1,44 @@
+namespace Logic.EAD.Models.PL817 {
+
+    /// <summary>
+    /// The notification of delivery (PL817).
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EAD/PL817/2025/02/")]
+    [System.Xml.Serialization.XmlRootAttribute("PL817", Namespace="http://www.mf.gov.pl/schematy/EAD/PL817/2025/02/", IsNullable=false)]
+    public class PL817Type : BaseEadDocumentType {
+        private BodyType bodyField;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public BodyType BodyBinding {
+            get {
+                if (this.Body == null) {
+                    this.Body = new BodyType();
+                }
+                return this.Body;
+            }
+            set {
+                this.Body = value;
+                this.RaisePropertyChanged("BodyBinding");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public BodyType Body {
+            get {
+                return this.bodyField;
+            }
+            set {
+                this.bodyField = value;
+                this.RaisePropertyChanged("Body");
+            }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EAD/PL817/2025/02/")]
+    public class BodyType {
+    }
+}

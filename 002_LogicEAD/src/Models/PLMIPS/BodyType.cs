@@ -1,0 +1,11 @@
+namespace Logic.EAD.Models.PLMIPS {
+
+    /// <summary>
+    /// The body of the movement information (PLMIPS).
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EAD/PLMIPS/2025/02/")]
+    public class BodyType {
+    }
+}
