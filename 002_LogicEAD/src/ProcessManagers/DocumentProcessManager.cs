@@ -19,7 +19,7 @@ using Logic.BusinessValidation;
 
 namespace Logic.EAD.ProcessManagers
 {
-    public class DocumentProcessManager : BaseProcessManager<DocumentType, HeaderType>, IDocumentProcessManager<DocumentType, HeaderType>
+    public abstract class DocumentProcessManager : BaseProcessManager<DocumentType, HeaderType>, IDocumentProcessManager<DocumentType, HeaderType>
     {
         private BusinessValidator<DocumentType> _businessValidator;
 
@@ -29,7 +29,7 @@ namespace Logic.EAD.ProcessManagers
         /// </summary>
         public DocumentProcessManager(DocumentType messageType) : base(messageType)
         {
-            _dictionaryProcessManager = new DictionaryDataProvider();
+            _dictionaryProcessManager = new Logic.EAD.Utils.DictionaryDataProvider();
         }
 
         /// <summary>
@@ -38,10 +38,10 @@ namespace Logic.EAD.ProcessManagers
         /// </summary>
         public DocumentProcessManager(DocumentType messageType, byte[] pl733DictContent) : base(messageType)
         {
-            _dictionaryProcessManager = new DictionaryDataProvider(pl733DictContent);
-            // The dictionary namespace is always taken from the IE825 message type, whatever
+            _dictionaryProcessManager = new Logic.EAD.Utils.DictionaryDataProvider(pl733DictContent);
+            // The dictionary namespace is always taken from the PL733 message type, whatever
             // document type this manager handles.
-            var documentNamespace = (XNamespace)MessageNamespaceHelper.GetCurrentNamespaceByType(MessageType.IE825).Namespace;
+            var documentNamespace = (XNamespace)MessageNamespaceHelper.GetCurrentNamespaceByType(Gallatro.Emcs.Common.Common.MessageType.PL733).Namespace;
             _businessValidator = new BusinessValidator<DocumentType>(new DictionaryProvider(pl733DictContent, documentNamespace, "Body", "ExternalListOfCodes"));
         }
 
@@ -127,7 +127,7 @@ namespace Logic.EAD.ProcessManagers
 
         protected override ISerializer GetSerializer()
         {
-            return new Serializer();
+            return new Logic.EAD.Utils.Serializer();
         }
 
         #region IDocumentProcessManager implementation
