@@ -7,7 +7,7 @@ using Logic.ProcessManagers;
 using Logic.Results;
 using Logic.Results.ValidationResults;
 using Logic.Utils;
-using Pcsi.Emcs.Common.Common;
+using Gallatro.Emcs.Common.Common;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -19,7 +19,7 @@ using Logic.BusinessValidation;
 
 namespace Logic.EAD.ProcessManagers
 {
-    public class DocumentProcessManager : BaseProcessManager<DocumentType, HeaderType>, IDocumentProcessManager<DocumentType, HeaderType>
+    public abstract class DocumentProcessManager : BaseProcessManager<DocumentType, HeaderType>, IDocumentProcessManager<DocumentType, HeaderType>
     {
         private BusinessValidator<DocumentType> _businessValidator;
 
@@ -29,7 +29,7 @@ namespace Logic.EAD.ProcessManagers
         /// </summary>
         public DocumentProcessManager(DocumentType messageType) : base(messageType)
         {
-            _dictionaryProcessManager = new DictionaryDataProvider();
+            _dictionaryProcessManager = new Logic.EAD.Utils.DictionaryDataProvider();
         }
 
         /// <summary>
@@ -38,10 +38,10 @@ namespace Logic.EAD.ProcessManagers
         /// </summary>
         public DocumentProcessManager(DocumentType messageType, byte[] pl733DictContent) : base(messageType)
         {
-            _dictionaryProcessManager = new DictionaryDataProvider(pl733DictContent);
-            // The dictionary namespace is always taken from the IE825 message type, whatever
+            _dictionaryProcessManager = new Logic.EAD.Utils.DictionaryDataProvider(pl733DictContent);
+            // The dictionary namespace is always taken from the PL733 message type, whatever
             // document type this manager handles.
-            var documentNamespace = (XNamespace)MessageNamespaceHelper.GetCurrentNamespaceByType(MessageType.IE825).Namespace;
+            var documentNamespace = (XNamespace)MessageNamespaceHelper.GetCurrentNamespaceByType(Gallatro.Emcs.Common.Common.MessageType.PL733).Namespace;
             _businessValidator = new BusinessValidator<DocumentType>(new DictionaryProvider(pl733DictContent, documentNamespace, "Body", "ExternalListOfCodes"));
         }
 
@@ -71,9 +71,9 @@ namespace Logic.EAD.ProcessManagers
                 var documentXslEnum = DocumentTypeHelper.GetDocumentXslEnum(MessageType);
                 // Only the PL733Lot layout has an emergency-mode variant; for every other layout
                 // the emergency flag has no effect.
-                if(documentXslEnum == Pcsi.Emcs.Common.FOPTransforms.DocumentXslEnum.PL733Lot && IsEmergencyModeEnabled)
+                if(documentXslEnum == Gallatro.Emcs.Common.FOPTransforms.DocumentXslEnum.PL733Lot && IsEmergencyModeEnabled)
                 {
-                    documentXslEnum = Pcsi.Emcs.Common.FOPTransforms.DocumentXslEnum.PL733LotWithNoCheckDigits;
+                    documentXslEnum = Gallatro.Emcs.Common.FOPTransforms.DocumentXslEnum.PL733LotWithNoCheckDigits;
                 }
                 var pdfStream = pdfGenerator.GeneratePdf(messageContent, documentXslEnum);
                 using (var fileStream = new FileStream(pdfFileName, FileMode.Create, FileAccess.Write))
@@ -127,7 +127,7 @@ namespace Logic.EAD.ProcessManagers
 
         protected override ISerializer GetSerializer()
         {
-            return new Serializer();
+            return new Logic.EAD.Utils.Serializer();
         }
 
         #region IDocumentProcessManager implementation
