@@ -44,7 +44,7 @@ namespace Logic.EAD.Utils
                 var originTypeCode = EnumHelper.ParseByXmlEnumAttribute<Logic.Models.OriginTypeCode>(originTypeCodePath1);
 
                 // Access is refused only when the origin is Print.
-                return originTypeCode != Logic.Models.OriginTypeCode.Print;
+                return originTypeCode != Logic.Models.OriginTypeCode.ORIGIN_DUTY_PAID;
             }
             catch
             {

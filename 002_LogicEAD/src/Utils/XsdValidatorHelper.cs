@@ -29,7 +29,7 @@ namespace Logic.EAD.Utils
                 [DocumentType.PL818] = XsdSchema.PL818,
                 [DocumentType.IE810] = XsdSchema.IE810,
                 [DocumentType.IE813] = XsdSchema.IE813,
-                [DocumentType.IE825] = XsdSchema.PL825,
+                [DocumentType.PL825] = XsdSchema.PL825,
                 [DocumentType.IE819] = XsdSchema.IE819,
                 [DocumentType.IE837] = XsdSchema.IE837,
                 [DocumentType.IE871] = XsdSchema.IE871,
