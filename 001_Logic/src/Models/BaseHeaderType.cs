@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using Logic.Models.Extensions.Validations;
 using Logic.Utils;
+using Gallatro.Emcs.Common.MessagesModel.Business.Types;
 
 namespace Logic.Models
 {
@@ -14,7 +15,7 @@ namespace Logic.Models
         private string messageSenderField;
         private string messageRecipientField;
         private System.DateTime dateOfPreparationField;
-        private System.DateTime timeOfPreparationField;
+        private TimeType timeOfPreparationField;
         private string messageIdentifierField;
         private string correlationIdentifierField;
 
@@ -44,8 +45,8 @@ namespace Logic.Models
             set { this.dateOfPreparationField = value; this.RaisePropertyChanged("DateOfPreparation"); }
         }
 
-        [XmlElement(DataType = "time", Order = 3)]
-        public System.DateTime TimeOfPreparation
+        [XmlElement(Order = 3)]
+        public TimeType TimeOfPreparation
         {
             get { return this.timeOfPreparationField; }
             set { this.timeOfPreparationField = value; this.RaisePropertyChanged("TimeOfPreparation"); }
