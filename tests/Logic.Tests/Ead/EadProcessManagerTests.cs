@@ -106,7 +106,8 @@ namespace Logic.Tests.Ead
                 var envelope = new Logic.EAD.Utils.Serializer().GetFromBytes<TraderToEADType>(saved);
                 var document = Assert.IsType<IE813Type>(envelope.Message.Item);
                 Assert.Equal("IE813-0001", document.Header.MessageIdentifier);
-                Assert.NotNull(document.Body.ChangeOfDestination.Attributes);
+                // Content the model does not name is kept as read.
+                Assert.Equal("2025-03-14T10:00:00", Assert.Single(document.Body.ChangeOfDestination.Attributes.Any).InnerText);
             }
             finally
             {

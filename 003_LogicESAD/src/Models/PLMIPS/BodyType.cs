@@ -9,6 +9,9 @@ namespace Logic.ESAD.Models.PLMIPS {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EAD/PLMIPS/2025/02/")]
     public class BodyType : System.ComponentModel.INotifyPropertyChanged {
 
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any { get; set; }
+
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName) {
