@@ -6,7 +6,6 @@ namespace Logic.ESAD.Models.PL815 {
     /// The submitted e-SAD draft: its attributes, documents, guarantee, product lines and the
     /// draft data (EadEsadDraft, whose OriginTypeCode the access check reads).
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -4,7 +4,6 @@ namespace Logic.ESAD.Models.PL816
     /// A product line of the guarantee information: the shared e-SAD product line in the PL816
     /// namespace.
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.mf.gov.pl/schematy/EAD/PL816/2025/02/")]

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 
 namespace Logic.ESAD.Models.PL816
 {
-    [GeneratedCodeAttribute("xsd", "4.8.3928.0")]
     [SerializableAttribute()]
     [DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -18,7 +18,6 @@ namespace Logic.ESAD.Models.TraderToEAD
     /// <summary>
     /// The message the e-SAD envelope carries: one of the nine messages of the ESAD serializer.
     /// </summary>
-    [GeneratedCode("xsd", "4.8.3928.0")]
     [Serializable()]
     [DebuggerStepThrough()]
     [DesignerCategory("code")]
