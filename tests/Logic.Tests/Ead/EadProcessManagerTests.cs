@@ -115,6 +115,28 @@ namespace Logic.Tests.Ead
             }
         }
 
+        [Theory]
+        [InlineData(DocumentType.IE810)]
+        [InlineData(DocumentType.IE813)]
+        [InlineData(DocumentType.IE819)]
+        [InlineData(DocumentType.PL818)]
+        [InlineData(DocumentType.PL825)]
+        public void SavesAnOpenedDocumentWhole(DocumentType type)
+        {
+            byte[] document = EadTestData.Document(type + ".xml");
+            var manager = Manager(type);
+            string file = TempFile(".xml");
+            try
+            {
+                Assert.True(manager.SaveDocumentContent(manager.GetInitialData(document).DocumentModel, file).IsSuccess);
+                Assert.Equal(DocumentBody.Leaves(document), DocumentBody.Leaves(File.ReadAllBytes(file)));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
         [Fact]
         public void SavingToAnUnwritablePathGivesAFailedResult()
         {

@@ -111,6 +111,20 @@ namespace Logic.Tests.Esad
             Assert.Equal(serializer.GenerateBytes(typeof(PL815Type), draft), serializer.GenerateBytes(typeof(PL815Type), saved));
         }
 
+        [Theory]
+        [InlineData("IE813")]
+        [InlineData("IE819")]
+        [InlineData("PL818")]
+        public void SavesAnOpenedDocumentWhole(string type)
+        {
+            byte[] document = EsadData.Document(type + ".xml");
+            string file = Path.Combine(folder, type + ".xml");
+
+            Assert.True(Manager(type).SaveDocumentContent(Manager(type).GetInitialData(document).DocumentModel, file).IsSuccess);
+
+            Assert.Equal(DocumentBody.Leaves(document), DocumentBody.Leaves(File.ReadAllBytes(file)));
+        }
+
         [Fact]
         public void SavingToAnUnwritablePathGivesAFailedResult()
         {

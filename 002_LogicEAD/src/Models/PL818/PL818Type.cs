@@ -123,7 +123,16 @@ namespace Logic.EAD.Models.PL818 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlAnyElementAttribute("ConsigneeTrader", Namespace="http://www.mf.gov.pl/schematy/EAD/PL818/2025/02/", Order=1)]
+        public System.Xml.XmlElement ConsigneeTrader { get; set; }
+
+        [System.Xml.Serialization.XmlAnyElementAttribute("ExciseMovement", Namespace="http://www.mf.gov.pl/schematy/EAD/PL818/2025/02/", Order=2)]
+        public System.Xml.XmlElement ExciseMovement { get; set; }
+
+        [System.Xml.Serialization.XmlAnyElementAttribute("DeliveryPlaceTrader", Namespace="http://www.mf.gov.pl/schematy/EAD/PL818/2025/02/", Order=3)]
+        public System.Xml.XmlElement DeliveryPlaceTrader { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public CustomsOfficeType DestinationOffice {
             get {
                 return this.destinationOfficeField;
@@ -133,6 +142,9 @@ namespace Logic.EAD.Models.PL818 {
                 this.RaisePropertyChanged("DestinationOffice");
             }
         }
+
+        [System.Xml.Serialization.XmlAnyElementAttribute(Order=5)]
+        public System.Xml.XmlElement[] Any { get; set; }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 

@@ -9,6 +9,9 @@ namespace Logic.EAD.Models.PL825 {
     public class DeliveryPlaceTraderType {
         [System.Xml.Serialization.XmlAnyElementAttribute()]
         public System.Xml.XmlElement[] Any { get; set; }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string language { get; set; }
     }
 
     [System.SerializableAttribute()]
@@ -30,25 +33,19 @@ namespace Logic.EAD.Models.PL825 {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EAD/PL825/2025/02/")]
-    public class LSDFiscalMarkType {
-        [System.Xml.Serialization.XmlAnyElementAttribute()]
-        public System.Xml.XmlElement[] Any { get; set; }
+    public class LSDFiscalMarkType : LSDTextType {
     }
 
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EAD/PL825/2025/02/")]
-    public class LSDCommercialDescriptionType {
-        [System.Xml.Serialization.XmlAnyElementAttribute()]
-        public System.Xml.XmlElement[] Any { get; set; }
+    public class LSDCommercialDescriptionType : LSDTextType {
     }
 
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EAD/PL825/2025/02/")]
-    public class LSDBrandNameOfProductsType {
-        [System.Xml.Serialization.XmlAnyElementAttribute()]
-        public System.Xml.XmlElement[] Any { get; set; }
+    public class LSDBrandNameOfProductsType : LSDTextType {
     }
 
     [System.SerializableAttribute()]
@@ -57,5 +54,16 @@ namespace Logic.EAD.Models.PL825 {
     public class PlaceOfTranshipmentType {
         [System.Xml.Serialization.XmlAnyElementAttribute()]
         public System.Xml.XmlElement[] Any { get; set; }
+    }
+
+    /// <summary>
+    /// A text in a language (attribute language plus the text).
+    /// </summary>
+    public abstract class LSDTextType {
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string language { get; set; }
+
+        [System.Xml.Serialization.XmlTextAttribute(DataType="token")]
+        public string Value { get; set; }
     }
 }

@@ -55,7 +55,19 @@ namespace Logic.ESAD.Models.PL818 {
         private CustomsOfficeType destinationOfficeField;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlAnyElementAttribute("ConsigneeTrader", Namespace="http://www.mf.gov.pl/schematy/EAD/PL818/2025/02/", Order=1)]
+        public System.Xml.XmlElement ConsigneeTrader { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAnyElementAttribute("ExciseMovement", Namespace="http://www.mf.gov.pl/schematy/EAD/PL818/2025/02/", Order=2)]
+        public System.Xml.XmlElement ExciseMovement { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAnyElementAttribute("DeliveryPlaceTrader", Namespace="http://www.mf.gov.pl/schematy/EAD/PL818/2025/02/", Order=3)]
+        public System.Xml.XmlElement DeliveryPlaceTrader { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public CustomsOfficeType DestinationOffice {
             get {
                 return this.destinationOfficeField;
@@ -65,6 +77,10 @@ namespace Logic.ESAD.Models.PL818 {
                 this.RaisePropertyChanged("DestinationOffice");
             }
         }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAnyElementAttribute(Order=5)]
+        public System.Xml.XmlElement[] Any { get; set; }
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
