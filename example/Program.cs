@@ -1,5 +1,6 @@
 using Logic.Interfaces;
 using Logic.Models;
+using Logic.Utils;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,7 +15,7 @@ namespace Example
     /// Uses the library the way a caller does: builds the part's process manager for the document's
     /// message with the PL733 content, prints the page title, the business and syntactic
     /// validation and the access decision, and writes the enveloped XML and the PDF beside the
-    /// input.
+    /// input. A print-only document is only opened and written as a PDF.
     /// </summary>
     public static class Program
     {
@@ -66,18 +67,18 @@ namespace Example
             if (args[0] == "ead")
             {
                 var type = Enum.Parse<Common.EAD.Enums.DocumentType>(root);
-                return Run(EadManagers[root](pl733), type, content, output,
+                return Run(EadManagers[root](pl733), type, type.IsPrintOnly(), content, output,
                     new Logic.EAD.Utils.XsdValidatorHelper(), new Logic.EAD.Utils.MessageAccessResolver().ResolveMessageAccess);
             }
             else
             {
                 var type = Enum.Parse<Common.ESAD.Enums.DocumentType>(root);
-                return Run(EsadManagers[root](pl733), type, content, output,
+                return Run(EsadManagers[root](pl733), type, type.IsPrintOnly(), content, output,
                     new Logic.ESAD.Utils.XsdValidatorHelper(), new Logic.ESAD.Utils.MessageAccessResolver().ResolveMessageAccess);
             }
         }
 
-        private static int Run<T, H>(IDocumentProcessManager<T, H> manager, T type, byte[] content, string output,
+        private static int Run<T, H>(IDocumentProcessManager<T, H> manager, T type, bool printOnly, byte[] content, string output,
             ISyntacticValidator<T> syntacticValidator, Func<byte[], T, bool> resolveAccess)
             where T : Enum
             where H : BaseHeaderType
@@ -90,6 +91,9 @@ namespace Example
                 return 1;
             }
 
+            if (printOnly)
+                return SavePdf(manager, initial.DocumentModel, output) ? 0 : 1;
+
             var business = manager.Validate(content, type);
             Console.WriteLine("Walidacja biznesowa: " + (business.IsSuccess ? "bez błędów" : string.Join(Environment.NewLine, business.Errors.Select(e => e.Message))));
 
@@ -101,10 +105,16 @@ namespace Example
             var xml = manager.SaveDocumentContent(initial.DocumentModel, output + ".envelope.xml");
             Console.WriteLine(xml.IsSuccess ? "Zapisano " + output + ".envelope.xml" : "Błąd zapisu XML: " + xml.ErrorMessage);
 
-            var pdf = manager.SavePdfDocument(initial.DocumentModel, output + ".pdf", false);
-            Console.WriteLine(pdf.IsSuccess ? "Zapisano " + output + ".pdf" : "Błąd zapisu PDF: " + pdf.ErrorMessage);
+            return SavePdf(manager, initial.DocumentModel, output) && xml.IsSuccess ? 0 : 1;
+        }
 
-            return xml.IsSuccess && pdf.IsSuccess ? 0 : 1;
+        private static bool SavePdf<T, H>(IDocumentProcessManager<T, H> manager, IBaseDocumentType<H> model, string output)
+            where T : Enum
+            where H : BaseHeaderType
+        {
+            var pdf = manager.SavePdfDocument(model, output + ".pdf", false);
+            Console.WriteLine(pdf.IsSuccess ? "Zapisano " + output + ".pdf" : "Błąd zapisu PDF: " + pdf.ErrorMessage);
+            return pdf.IsSuccess;
         }
     }
 }

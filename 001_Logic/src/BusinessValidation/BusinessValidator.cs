@@ -31,7 +31,8 @@ namespace Logic.BusinessValidation
         /// states), ExciseProductCodeType and UnitOfMeasureCode (keys of the dictionary's own
         /// tables, not message codes), LanguageCode (messages carry languages as attributes),
         /// NationalAdministrationCode and NationalAdministrationDegreePlatoCode (no message
-        /// element). ExciseProductCode and CnCode are read from two lists each, see Validate.
+        /// element). ExciseProductCode and CnCode are read from two lists each, see Validate. The
+        /// delay explanation (PL733 tag DelayExplanationCode) is carried as ExplanationCode (IE837).
         /// </summary>
         private static readonly Dictionary<string, DictionaryName> _codeTagDictionaries = new Dictionary<string, DictionaryName> {
             { "TransportModeCode", DictionaryName.TransportMode },
@@ -41,7 +42,7 @@ namespace Logic.BusinessValidation
             { "CancellationReasonCode", DictionaryName.CancellationReason },
             { "UnsatisfactoryReasonCode", DictionaryName.UnsatisfactoryReason },
             { "AlertOrRejectionOfMovementReasonCode", DictionaryName.AlertOrRejectionOfEadEsadReason },
-            { "DelayExplanationCode", DictionaryName.DelayExplanation },
+            { "ExplanationCode", DictionaryName.DelayExplanation },
             { "WineOperationCode", DictionaryName.WineOperation },
             { "WineGrowingZoneCode", DictionaryName.WineGrowingZone },
         };

@@ -20,9 +20,9 @@ namespace Logic.Models
         private string correlationIdentifierField;
 
         /// <summary>
-        /// The pattern a message sender must fit; shared by every header.
+        /// The pattern a message sender must fit; shared by every header. The e-AD part sets the same.
         /// </summary>
-        public static string MessageSenderPattern { get; set; }
+        public static string MessageSenderPattern { get; set; } = @"(CSMISE\.EC)|(SEED\.EC)|(NDEA\.[A-Z]{2,2})|([A-Z]{2}[a-zA-Z0-9]{11})";
 
         [XmlElement(Order = 0)]
         public string MessageSender

@@ -83,7 +83,7 @@ namespace Logic.Utils
         }
 
         /// <summary>
-        /// Null, empty or white text, false and default(DateTime) count as no value.
+        /// Null, empty or white text, false, decimal 0 and default(DateTime) count as no value.
         /// </summary>
         private static bool IsMissing(object value)
         {
@@ -95,6 +95,8 @@ namespace Logic.Utils
                     return string.IsNullOrWhiteSpace(s);
                 case bool b:
                     return !b;
+                case decimal m:
+                    return m == 0;
                 case DateTime d:
                     return d == default(DateTime);
                 default:

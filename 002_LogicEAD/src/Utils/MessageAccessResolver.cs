@@ -43,7 +43,7 @@ namespace Logic.EAD.Utils
                 var originTypeCodePath1 = GetPathValue(GetXmlDoc(fileContent), originTypeCodePath);
                 var originTypeCode = EnumHelper.ParseByXmlEnumAttribute<Logic.Models.OriginTypeCode>(originTypeCodePath1);
 
-                // Access is refused only when the origin is Print.
+                // Access is refused only when the origin is duty paid (3).
                 return originTypeCode != Logic.Models.OriginTypeCode.ORIGIN_DUTY_PAID;
             }
             catch

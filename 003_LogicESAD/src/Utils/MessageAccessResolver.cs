@@ -30,8 +30,8 @@ namespace Logic.ESAD.Utils
                 var originTypeCode = GetPathValue(xmlDocument, "/PL815/Body/SubmittedDraftOfEADESAD/EadEsadDraft/OriginTypeCode");
                 var enumOriginTypeCode = EnumHelper.ParseByXmlEnumAttribute<Logic.Models.OriginTypeCode>(originTypeCode);
 
-                // Access is granted only when the draft's origin type is Import.
-                return enumOriginTypeCode == Logic.Models.OriginTypeCode.ORIGIN_IMPORT;
+                // Access is granted only when the draft's origin type is duty paid (3).
+                return enumOriginTypeCode == Logic.Models.OriginTypeCode.ORIGIN_DUTY_PAID;
             }
             catch
             {

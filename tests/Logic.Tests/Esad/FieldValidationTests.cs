@@ -1,5 +1,7 @@
 using System;
+using System.ComponentModel;
 using System.Linq;
+using System.Runtime.Loader;
 using Logic.ESAD.Models.IE871;
 using Logic.ESAD.Models.PL815;
 using Logic.ESAD.Models.PL817;
@@ -104,6 +106,34 @@ namespace Logic.Tests.Esad
             line.ZeroRatedExciseTaxString = "1";
             line.CnCodeBinding = "27101241";
             Assert.Equal("-1", line.ZeroRatedExciseTaxString);
+        }
+
+        [Fact]
+        public void NewProductLineNeedsItsQuantityAndMasses()
+        {
+            var line = new FullBodyEadEsadType();
+            Assert.Equal("Pole \"Ilość\" jest wymagane.", line[nameof(line.Quantity)]);
+            Assert.Equal("Pole \"Masa brutto\" jest wymagane.", line[nameof(line.GrossMass)]);
+            Assert.Equal("Pole \"Masa netto\" jest wymagane.", line[nameof(line.NetMass)]);
+
+            line.Quantity = 1000;
+            Assert.Equal("", line[nameof(line.Quantity)]);
+        }
+
+        [Fact]
+        public void HeaderChecksTheSenderWhenTheEadPartWasNeverUsed()
+        {
+            // A fresh load of the shared and e-SAD assemblies, as in a program that uses only the e-SAD part.
+            var context = new AssemblyLoadContext("esad-only", true);
+            context.LoadFromAssemblyPath(typeof(BaseHeaderType).Assembly.Location);
+            var headerType = context.LoadFromAssemblyPath(typeof(Logic.ESAD.Models.HeaderType).Assembly.Location).GetType(typeof(Logic.ESAD.Models.HeaderType).FullName);
+            var header = (IDataErrorInfo)Activator.CreateInstance(headerType);
+
+            headerType.GetProperty("MessageSender").SetValue(header, "zły nadawca");
+            Assert.Equal("Pole \"Nadawca komunikatu\" ma niepoprawny format.", header["MessageSender"]);
+            headerType.GetProperty("MessageSender").SetValue(header, "PL1234567890A");
+            Assert.Equal("", header["MessageSender"]);
+            context.Unload();
         }
 
         [Theory]

@@ -20,11 +20,11 @@ namespace Logic.Tests.Esad
         [Fact]
         public void DraftIsJudgedByItsOriginTypeCode()
         {
-            Assert.True(_resolver.ResolveMessageAccess(Draft("<OriginTypeCode>2</OriginTypeCode>"), DocumentType.PL815));
-            Assert.False(_resolver.ResolveMessageAccess(EsadData.Document("PL815.xml"), DocumentType.PL815));
+            // The e-SAD code list offers only origin 3, duty paid.
+            Assert.True(_resolver.ResolveMessageAccess(EsadData.Document("PL815.xml"), DocumentType.PL815));
             Assert.False(_resolver.ResolveMessageAccess(Draft("<OriginTypeCode>1</OriginTypeCode>"), DocumentType.PL815));
+            Assert.False(_resolver.ResolveMessageAccess(Draft("<OriginTypeCode>2</OriginTypeCode>"), DocumentType.PL815));
             Assert.True(_resolver.ResolveMessageAccess(Draft(""), DocumentType.PL815));
-            Assert.True(_resolver.ResolveMessageAccess(Draft("<OriginTypeCode>9</OriginTypeCode>"), DocumentType.PL815));
         }
 
         [Fact]

@@ -190,5 +190,17 @@ namespace Logic.Tests.Esad
             Assert.Equal("KindOfPackages", error.ElementName);
             Assert.Equal("ZZ", error.Value);
         }
+
+        [Fact]
+        public void DelayExplanationCodeIsCheckedAgainstPl733()
+        {
+            byte[] known = EsadData.Document("IE837.xml");
+            byte[] unknown = Encoding.UTF8.GetBytes(Encoding.UTF8.GetString(known).Replace("<ExplanationCode>1<", "<ExplanationCode>9<"));
+
+            Assert.True(Manager("IE837").Validate(known, DocumentType.IE837).IsSuccess);
+            var error = Assert.Single(Manager("IE837").Validate(unknown, DocumentType.IE837).Errors);
+            Assert.Equal("ExplanationCode", error.ElementName);
+            Assert.Equal("9", error.Value);
+        }
     }
 }
