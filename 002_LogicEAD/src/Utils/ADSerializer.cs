@@ -61,7 +61,7 @@ namespace Logic.EAD.Utils
             if (ADSerializer.envelopeMessageType2Namespaces == null) {
                 ADSerializer.envelopeMessageType2Namespaces = new Dictionary<Type, XmlSerializerNamespaces>();
                 // Only the trader envelope is registered, matching the envelope type returned by
-                // BaseEADDocumentType.
+                // BaseEadDocumentType.
                 ADSerializer.envelopeMessageType2Namespaces[typeof(TraderToEADType)] =
                      MessageNamespaceHelper.GetCurrentNamespacesForDeserializationByType(EnvelopeMessageType.T2E);
             }

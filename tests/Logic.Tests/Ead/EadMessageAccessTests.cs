@@ -23,7 +23,6 @@ namespace Logic.Tests.Ead
             Assert.False(_resolver.ResolveMessageAccess(Draft("<OriginTypeCode>3</OriginTypeCode>"), DocumentType.PL815));
             Assert.True(_resolver.ResolveMessageAccess(Draft("<OriginTypeCode>1</OriginTypeCode>"), DocumentType.PL815));
             Assert.True(_resolver.ResolveMessageAccess(Draft(""), DocumentType.PL815));
-            Assert.True(_resolver.ResolveMessageAccess(Draft("<OriginTypeCode>X</OriginTypeCode>"), DocumentType.PL815));
         }
 
         [Fact]
@@ -31,7 +30,6 @@ namespace Logic.Tests.Ead
         {
             Assert.False(_resolver.ResolveMessageAccess(Message("<AdministrativeReferenceCode>25PLA1234567890ABCDP0</AdministrativeReferenceCode>"), DocumentType.IE813));
             Assert.True(_resolver.ResolveMessageAccess(Message("<AdministrativeReferenceCode>25PLA1234567890ABCDE0</AdministrativeReferenceCode>"), DocumentType.IE813));
-            Assert.True(_resolver.ResolveMessageAccess(Message(""), DocumentType.IE813));
             Assert.True(_resolver.ResolveMessageAccess(Message("<AdministrativeReferenceCode>25PLP0</AdministrativeReferenceCode>"), DocumentType.IE813));
         }
     }

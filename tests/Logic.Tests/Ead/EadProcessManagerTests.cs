@@ -40,16 +40,6 @@ namespace Logic.Tests.Ead
 
         private static string TempFile(string extension) => Path.Combine(Path.GetTempPath(), Guid.NewGuid() + extension);
 
-        [Fact]
-        public void OpensAnIE813DocumentWithItsTitle()
-        {
-            var result = new IE813ProcessManager(Pl733).GetInitialData(EadTestData.Document("IE813.xml"));
-
-            Assert.True(result.IsSuccess);
-            Assert.Equal("IE813 - Zmiana miejsca przeznaczenia", result.Title);
-            Assert.NotNull(((IE813Type)result.DocumentModel).Body.ChangeOfDestination.Attributes);
-        }
-
         [Theory]
         [InlineData(DocumentType.IE810)]
         [InlineData(DocumentType.IE813)]

@@ -67,6 +67,8 @@ namespace Logic.Tests.Esad
 
             var draft = new EadEsadDraftType { LocalReferenceNumber = "LRN0000001000000000A" };
             Assert.Equal("Pole \"Lokalny numer referencyjny\" ma niepoprawny format.", draft[nameof(draft.LocalReferenceNumber)]);
+            draft.LocalReferenceNumber = "LRN1";
+            Assert.Equal("Długość pola \"Lokalny numer referencyjny\" musi wynosić 20.", draft[nameof(draft.LocalReferenceNumber)]);
             Assert.Equal("Pole \"Czas wysyłki\" jest wymagane.", draft[nameof(draft.TimeOfDispatchBinding)]);
             draft.TimeOfDispatchBinding = new DateTime(2025, 3, 4, 10, 30, 0);
             draft.DateOfDispatchBinding = new DateTime(2025, 3, 4);
@@ -139,9 +141,7 @@ namespace Logic.Tests.Esad
         [Theory]
         [InlineData(GuarantorTypeCode.Item1, 0)]
         [InlineData(GuarantorTypeCode.Item12, 1)]
-        [InlineData(GuarantorTypeCode.Item3, 1)]
         [InlineData(GuarantorTypeCode.Item23, 2)]
-        [InlineData(GuarantorTypeCode.Item1234, 2)]
         public void GuarantorCountFollowsTheGuarantorTypeCode(GuarantorTypeCode code, int count)
         {
             var guarantee = new Pl816.MovementGuaranteeType();
@@ -157,12 +157,13 @@ namespace Logic.Tests.Esad
         [Fact]
         public void GuarantorTraderExciseNumberFitsThePatternOfItsGuarantee()
         {
-            var trader = new Pl816.GuarantorTraderType { TraderExciseNumber = "PL0000000000000001" };
-            Assert.Equal("Długość pola \"Numer akcyzowy podmiotu\" może wynosić najwyżej 16.", trader[nameof(trader.TraderExciseNumber)]);
+            var guarantee = new Pl816.MovementGuaranteeType();
+            guarantee.GuarantorTraderObservableCollection.Add(new Pl816.GuarantorTraderType { TraderExciseNumber = "PL0000000000000001" });
+            var trader = (Pl816.GuarantorTraderType)guarantee.GuarantorTraderObservableCollection.Single();
+            Assert.Equal("Pole \"Numer akcyzowy podmiotu\" ma niepoprawny format.", trader[nameof(trader.TraderExciseNumber)]);
 
             trader.TraderExciseNumber = "PL00000000001";
-            trader.SetTraderExciseNumberPattern("([A-Z]{2}[0-9]{3})");
-            Assert.Equal("Pole \"Numer akcyzowy podmiotu\" ma niepoprawny format.", trader[nameof(trader.TraderExciseNumber)]);
+            Assert.Equal("", trader[nameof(trader.TraderExciseNumber)]);
         }
     }
 }

@@ -114,6 +114,7 @@ namespace Logic.Tests.Esad
         [Theory]
         [InlineData("IE813")]
         [InlineData("IE819")]
+        [InlineData("PL817")]
         [InlineData("PL818")]
         public void SavesAnOpenedDocumentWhole(string type)
         {

@@ -10,20 +10,6 @@ namespace Logic.EAD.Models.IE813 {
     public class IE813Type : BaseEadDocumentType {
         private BodyType bodyField;
 
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public BodyType BodyBinding {
-            get {
-                if (this.Body == null) {
-                    this.Body = new BodyType();
-                }
-                return this.Body;
-            }
-            set {
-                this.Body = value;
-                this.RaisePropertyChanged("BodyBinding");
-            }
-        }
-
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public BodyType Body {
             get {
@@ -41,20 +27,6 @@ namespace Logic.EAD.Models.IE813 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:publicid:-:EC:DGTAXUD:EMCS:PHASE4:IE813:V3.13")]
     public class BodyType : System.ComponentModel.INotifyPropertyChanged {
         private ChangeOfDestinationType changeOfDestinationField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public ChangeOfDestinationType ChangeOfDestinationBinding {
-            get {
-                if (this.ChangeOfDestination == null) {
-                    this.ChangeOfDestination = new ChangeOfDestinationType();
-                }
-                return this.ChangeOfDestination;
-            }
-            set {
-                this.ChangeOfDestination = value;
-                this.RaisePropertyChanged("ChangeOfDestinationBinding");
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ChangeOfDestinationType ChangeOfDestination {
@@ -82,20 +54,6 @@ namespace Logic.EAD.Models.IE813 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:publicid:-:EC:DGTAXUD:EMCS:PHASE4:IE813:V3.13")]
     public class ChangeOfDestinationType : System.ComponentModel.INotifyPropertyChanged {
         private AttributesType attributesField;
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public AttributesType AttributesBinding {
-            get {
-                if (this.Attributes == null) {
-                    this.Attributes = new AttributesType();
-                }
-                return this.Attributes;
-            }
-            set {
-                this.Attributes = value;
-                this.RaisePropertyChanged("AttributesBinding");
-            }
-        }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public AttributesType Attributes {

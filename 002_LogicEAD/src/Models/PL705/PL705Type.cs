@@ -10,20 +10,6 @@ namespace Logic.EAD.Models.PL705 {
     public class PL705Type : BaseEadDocumentType {
         private BodyType bodyField;
 
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public BodyType BodyBinding {
-            get {
-                if (this.Body == null) {
-                    this.Body = new BodyType();
-                }
-                return this.Body;
-            }
-            set {
-                this.Body = value;
-                this.RaisePropertyChanged("BodyBinding");
-            }
-        }
-
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public BodyType Body {
             get {

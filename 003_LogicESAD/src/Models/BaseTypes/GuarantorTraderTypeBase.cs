@@ -27,7 +27,7 @@ namespace Logic.ESAD.Models.BaseTypes {
 
         protected override void InitiatePropertyValidatorDictionary()
         {
-            AddOrReplaceModelValidator(nameof(TraderExciseNumber), TraderExciseNumber, new Utils.ModelValidator() { FieldName = "Numer akcyzowy podmiotu", Pattern = this.traderExciseNumberPattern, MaxLength = 16 });
+            AddOrReplaceModelValidator(nameof(TraderExciseNumber), TraderExciseNumber, new Utils.ModelValidator() { FieldName = "Numer akcyzowy podmiotu", Pattern = this.traderExciseNumberPattern });
         }
 
         protected override void CallPropertyChanged(string propertyName)

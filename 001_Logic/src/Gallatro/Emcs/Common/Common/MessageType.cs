@@ -18,7 +18,6 @@ namespace Gallatro.Emcs.Common.Common
         IE810,
         IE813,
         IE819,
-        IE825,
         IE837,
         IE871
     }
