@@ -28,7 +28,6 @@ namespace Logic.Utils
 
         public T GetFromBytes<T>(byte[] filecontent) where T : class
         {
-            GetNamespaceMaps();
             using (var stream = new MemoryStream(filecontent))
             {
                 return (T)new XmlSerializer(typeof(T)).Deserialize(stream);
