@@ -3,6 +3,7 @@ using Gallatro.Emcs.Common.Common.Enums;
 using Logic.Interfaces;
 using Logic.Models;
 using Logic.Models.Interfaces;
+using Logic.Models.PL733;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,8 +22,7 @@ namespace Logic.Utils
         protected ISerializer _serializer;
 
         /// <summary>
-        /// The code lists of the PL733 content; each part's constructor sets them from its own parse,
-        /// null when the provider was built without it.
+        /// The code lists read from the PL733 content; null when the provider was built without it.
         /// </summary>
         protected IExternalListOfCodes _externalListOfCodes;
 
@@ -32,13 +32,18 @@ namespace Logic.Utils
 
         protected DictionaryDataProvider() { }
 
-        /// <summary>
-        /// Sets the serializer only: the derived providers parse the content themselves, report a
-        /// failure as their DictionaryFileIncorrect and set the code lists.
-        /// </summary>
         protected DictionaryDataProvider(byte[] dictContent)
         {
             _serializer = GetSerializer();
+            try
+            {
+                _externalListOfCodes = _serializer.GetFromBytes<PL733Type>(dictContent).Body.ExternalListOfCodes;
+            }
+            catch (Exception)
+            {
+                // The derived providers parse the same bytes again and report the failure as their
+                // DictionaryFileIncorrect, so nothing is thrown here and the lists stay null.
+            }
         }
 
         #endregion Constructors

@@ -55,7 +55,7 @@ namespace Logic.EAD.Utils
             // before this parse.
             try
             {
-                // The whole file is parsed into the PL733 model here because the typed lists
+                // The whole file is parsed again into the PL733 model because the typed lists
                 // below come from it and not from the base provider.
                 _pl733Dictionary = _serializer.GetFromBytes<PL733Type>(dictContent);
             }

@@ -29,9 +29,9 @@ namespace Logic.ESAD.Utils
         {
             try
             {
-                // The PL733 content is parsed here; the base constructor only sets the serializer.
-                // Any parse failure surfaces as DictionaryFileIncorrect that names the file and
-                // carries the inner message.
+                // The PL733 content is parsed here as well as by the base constructor, which reads
+                // it its own way; any parse failure surfaces as DictionaryFileIncorrect that names
+                // the file and carries the inner message.
                 _pl733Dictionary = _serializer.GetFromBytes<PL733Type>(dictContent);
             }
             catch (Exception ex)
