@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Xml;
 using System.Xml.Linq;
 using Ead = Logic.EAD.ProcessManagers;
 using Esad = Logic.ESAD.ProcessManagers;
@@ -61,7 +62,23 @@ namespace Example
 
             byte[] pl733 = File.ReadAllBytes(args[1]);
             byte[] content = File.ReadAllBytes(args[2]);
-            string root = XDocument.Load(new MemoryStream(content)).Root.Name.LocalName;
+            string root;
+            try
+            {
+                root = XDocument.Load(new MemoryStream(content)).Root.Name.LocalName;
+            }
+            catch (XmlException ex)
+            {
+                Console.WriteLine("Błąd odczytu: " + ex.Message);
+                return 1;
+            }
+
+            if (args[0] == "ead" ? !EadManagers.ContainsKey(root) : !EsadManagers.ContainsKey(root))
+            {
+                Console.WriteLine("Błąd odczytu: brak obsługi komunikatu " + root + " w części " + args[0]);
+                return 1;
+            }
+
             string output = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(args[2])), Path.GetFileNameWithoutExtension(args[2]));
 
             if (args[0] == "ead")
