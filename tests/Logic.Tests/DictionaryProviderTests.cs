@@ -56,10 +56,14 @@ namespace Logic.Tests
                 DictionaryName.PolishExciseProduct, "C100", Today);
             DictionaryValue secondOnly = Provider.GetDictionaryValue(DictionaryName.PolishCorrespondenceCnCodeExciseProduct,
                 DictionaryName.CorrespondenceCnCodeExciseProduct, "22030001", Today);
+            DictionaryValue bothLists = Provider.GetDictionaryValue(DictionaryName.CorrespondenceCnCodeExciseProduct,
+                DictionaryName.PolishCorrespondenceCnCodeExciseProduct, "27101943", Today);
 
             Assert.Equal(new List<object> { "C100", "C100" }, merged.Items[DictionaryValueType.Code]);
             Assert.Equal(new List<object> { "C", "C" }, merged.Items[DictionaryValueType.ExciseProductsCategoryCode]);
             Assert.Equal("B000", secondOnly.Items[DictionaryValueType.ExciseProductCode]);
+            // Several products in each dictionary give one flat list.
+            Assert.Equal(new List<object> { "E430", "E440", "E430", "C100" }, bothLists.Items[DictionaryValueType.ExciseProductCode]);
         }
     }
 }

@@ -11,16 +11,18 @@ namespace Logic.Tests
             Assert.True(ProductRequirementHelper.IsAdditionalQuantityRequired("T002", null, null, null, null));
             Assert.True(ProductRequirementHelper.IsAdditionalQuantityRequired("E470", null, null, "0", "1"));
             Assert.False(ProductRequirementHelper.IsAdditionalQuantityRequired("E470", null, null, "1", "1"));
-            // As written, the density rule holds from 890 upward, and a missing density never matches.
+            // The density rule holds up to 890, and a missing density never matches.
             Assert.True(ProductRequirementHelper.IsAdditionalQuantityRequired("N200", 890m, null, null, null));
-            Assert.False(ProductRequirementHelper.IsAdditionalQuantityRequired("N200", 889m, null, null, null));
+            Assert.True(ProductRequirementHelper.IsAdditionalQuantityRequired("N200", 850m, null, null, null));
+            Assert.False(ProductRequirementHelper.IsAdditionalQuantityRequired("N200", 891m, null, null, null));
             Assert.False(ProductRequirementHelper.IsAdditionalQuantityRequired("N200", null, null, null, null));
-            Assert.True(ProductRequirementHelper.IsAdditionalQuantityRequired("E300", 900m, "-1", null, null));
-            Assert.False(ProductRequirementHelper.IsAdditionalQuantityRequired("E300", 900m, "1", null, null));
+            Assert.True(ProductRequirementHelper.IsAdditionalQuantityRequired("E300", 850m, "-1", null, null));
+            Assert.False(ProductRequirementHelper.IsAdditionalQuantityRequired("E300", 900m, "-1", null, null));
+            Assert.False(ProductRequirementHelper.IsAdditionalQuantityRequired("E300", 850m, "1", null, null));
             Assert.True(ProductRequirementHelper.IsAdditionalQuantityRequired("E490", null, null, null, "0"));
             Assert.True(ProductRequirementHelper.IsAdditionalQuantityRequired("E600", null, "4", null, null));
             Assert.False(ProductRequirementHelper.IsAdditionalQuantityRequired("E600", null, "1", null, null));
-            Assert.False(ProductRequirementHelper.IsAdditionalQuantityRequired(null, 900m, "-1", null, null));
+            Assert.False(ProductRequirementHelper.IsAdditionalQuantityRequired(null, 850m, "-1", null, null));
             Assert.True(ProductRequirementHelper.IsAdditionalQuantityOptional("T002"));
             Assert.True(ProductRequirementHelper.IsQuantityOfDisposableDevicesOptional("T002"));
             Assert.False(ProductRequirementHelper.IsQuantityOfDisposableDevicesOptional("T200"));

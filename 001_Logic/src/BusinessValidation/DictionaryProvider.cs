@@ -40,8 +40,8 @@ namespace Logic.BusinessValidation
 
         /// <summary>
         /// Merges lookups from two dictionaries for the same code. If the first has no match, the
-        /// second result is returned as is. Keys present in both become lists, with the first
-        /// dictionary's value first.
+        /// second result is returned as is. Keys present in both become one flat list, with the
+        /// first dictionary's values first.
         /// </summary>
         public DictionaryValue GetDictionaryValue(DictionaryName dictionary1, DictionaryName dictionary2, string dictionaryValue, DateTime date)
         {
@@ -52,7 +52,8 @@ namespace Logic.BusinessValidation
                 return result2;
             if (result2 != null)
                 foreach (var item in result2.Items)
-                    InsertValue(result1, item.Key, item.Value);
+                    foreach (var value in item.Value as List<object> ?? new List<object> { item.Value })
+                        InsertValue(result1, item.Key, value);
 
             return result1;
         }

@@ -35,7 +35,7 @@ namespace Logic.Utils
 
             // A null density makes this false, so density-dependent cases never match when density
             // is missing.
-            var isDensityLessThanOrEqualToMaximumDensity = density >= maximumDensity;
+            var isDensityLessThanOrEqualToMaximumDensity = density <= maximumDensity;
             var isFuelTypeNonCommercial = fuelType == "-1";
 
             switch (exciseProductCode)
