@@ -75,7 +75,7 @@ namespace Logic.EAD.ProcessManagers
                 {
                     documentXslEnum = Gallatro.Emcs.Common.FOPTransforms.DocumentXslEnum.PL733LotWithNoCheckDigits;
                 }
-                var pdfStream = pdfGenerator.GeneratePdf(messageContent, documentXslEnum);
+                using var pdfStream = pdfGenerator.GeneratePdf(messageContent, documentXslEnum);
                 using (var fileStream = new FileStream(pdfFileName, FileMode.Create, FileAccess.Write))
                 {
                     // The generated stream may be positioned at its end, so it is rewound before

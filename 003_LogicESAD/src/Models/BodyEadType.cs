@@ -577,7 +577,7 @@ public class BodyEadType : DataErrorInfoBaseNotifier, System.ComponentModel.INot
         if (!DegreePlatoSpecified)
             DegreePlatoBinding = null;
 
-        DensitySpecified = (exciseProduct?.DensityApplicabilityFlag == Flag.YES_OR_TRUE || (exciseProduct.ExciseProductCode == "O100" || exciseProduct.ExciseProductCode == "N100"));
+        DensitySpecified = (exciseProduct?.DensityApplicabilityFlag == Flag.YES_OR_TRUE || (exciseProduct?.ExciseProductCode == "O100" || exciseProduct?.ExciseProductCode == "N100"));
         if (!DensitySpecified)
             DensityBinding = null;
 
@@ -717,7 +717,7 @@ public class BodyEadType : DataErrorInfoBaseNotifier, System.ComponentModel.INot
 
     private void IsZeroRatedExciseTaxApplying()
     {
-        if (ExciseProductBinding.Value.ExciseProductsCategoryCode != "E" || !ZeroRatedExciseTaxHelper.CnCodesWhichApplies(CnCode))
+        if (ExciseProductBinding?.Value?.ExciseProductsCategoryCode != "E" || !ZeroRatedExciseTaxHelper.CnCodesWhichApplies(CnCode))
         {
             ZeroRatedExciseTaxString = "-1";
         }

@@ -79,7 +79,7 @@ namespace Logic.ESAD.ProcessManagers
                     documentResourceJournal = DocumentXslEnum.PrintEsadJournalInEmergencyMode;
                 }
 
-                var resultDocument = pdfGenerator.GeneratePdf(messageContent, documentResourceJournal);
+                using var resultDocument = pdfGenerator.GeneratePdf(messageContent, documentResourceJournal);
 
                 using (var file = new FileStream(pdfFileName, FileMode.Create, FileAccess.Write))
                 {

@@ -111,6 +111,17 @@ namespace Logic.Tests.Esad
         }
 
         [Fact]
+        public void ProductLineTakesACnCodeOrAnEmptyChoiceBeforeItsExciseProduct()
+        {
+            var line = new FullBodyEadEsadType { ZeroRatedExciseTaxString = "1" };
+            line.CnCodeBinding = "27101241";
+            Assert.Equal("-1", line.ZeroRatedExciseTaxString);
+
+            line.ExciseProductBinding = new DictionaryItem<IExciseProductType>(null, "BRAK");
+            Assert.False(line.DensitySpecified);
+        }
+
+        [Fact]
         public void NewProductLineNeedsItsQuantityAndMasses()
         {
             var line = new FullBodyEadEsadType();

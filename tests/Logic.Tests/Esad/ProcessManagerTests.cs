@@ -81,6 +81,10 @@ namespace Logic.Tests.Esad
             Assert.Equal("25PLA1234567890ABCDE0", pl816.Body.InformationForMovementGuarantee.ExciseMovement.AdministrativeReferenceCode);
 
             Assert.Equal(OriginTypeCode.ORIGIN_DUTY_PAID, Draft().Body.SubmittedDraftOfEADESAD.EadEsadDraft.OriginTypeCode);
+
+            var pl705 = (Logic.ESAD.Models.PL705.PL705Type)Manager("PL705").GetInitialData(EsadData.Document("PL705.xml")).DocumentModel;
+            var codes = pl705.Body.ExternalRequest.ListOfCodesObservableCollection.Cast<Logic.ESAD.Models.PL705.ListOfCodesType>();
+            Assert.Equal(new[] { Logic.ESAD.Models.PL705.RequestedListOfCodesExternal.Item1 }, codes.Select(c => c.RequestedListOfCodesCode));
         }
 
         [Fact]

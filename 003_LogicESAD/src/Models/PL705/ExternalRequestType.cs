@@ -101,6 +101,12 @@ namespace Logic.ESAD.Models.PL705
       set
       {
         this.listOfCodesField = value;
+        // Codes set from outside the collection (as when a document is read) replace what it shows.
+        if (_listOfCodesObservableCollectionField != null && !_listOfCodesObservableCollectionField.SequenceEqual(value ?? new ListOfCodesType[0]))
+        {
+          _listOfCodesObservableCollectionField = null;
+          RaisePropertyChanged("ListOfCodesObservableCollection");
+        }
         this.RaisePropertyChanged("ListOfCodes");
       }
     }

@@ -81,11 +81,13 @@ namespace Logic.ESAD.Models.PL815
                 return null;
             }
             set {
+                // The local dispatch date, read before the time changes.
+                System.Nullable<System.DateTime> dateOfDispatch = DateOfDispatchBinding;
                 TimeOfDispatch = ((Gallatro.Emcs.Common.MessagesModel.Business.Types.TimeType)(value?.ToUniversalTime() ?? default(System.DateTime)));
                 if (((value != null) 
                             && (DateOfDispatchBinding != null))) {
-                            if (((DateOfDispatch.Value.Date + value.Value.TimeOfDay).ToUniversalTime() != (System.DateTime)DateOfDispatch)) {
-                                DateOfDispatch = ((Gallatro.Emcs.Common.MessagesModel.Business.Types.DateType)((DateOfDispatch.Value.Date + value.Value.TimeOfDay)).ToUniversalTime());
+                            if (((dateOfDispatch.Value.Date + value.Value.TimeOfDay).ToUniversalTime() != (System.DateTime)DateOfDispatch)) {
+                                DateOfDispatch = ((Gallatro.Emcs.Common.MessagesModel.Business.Types.DateType)((dateOfDispatch.Value.Date + value.Value.TimeOfDay)).ToUniversalTime());
                                 RaisePropertyChanged("DateOfDispatchBinding");
                             }
                         }

@@ -81,6 +81,12 @@ namespace Logic.ESAD.Models.PL815
             }
             set {
                 this.packageField = value;
+                // Packages set from outside the collection replace what it shows.
+                if (_packageObservableCollectionField != null && !_packageObservableCollectionField.SequenceEqual(value ?? new PackageType[0]))
+                {
+                    _packageObservableCollectionField = null;
+                    RaisePropertyChanged("PackageObservableCollection");
+                }
                 this.RaisePropertyChanged("Package");
             }
         }

@@ -29,7 +29,7 @@ namespace Logic.ESAD.Models.PL817
             set
             {
                 DateAndTimeOfDelivery = (Gallatro.Emcs.Common.MessagesModel.Business.Types.DateTimeType)value.ToUniversalTime();
-                RaisePropertyChanged("DateAndTimeOfDelivery");
+                RaisePropertyChanged("DateAndTimeOfDeliveryBinding");
             }
         }
         #region validation
