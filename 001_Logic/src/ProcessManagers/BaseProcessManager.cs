@@ -12,7 +12,7 @@ namespace Logic.ProcessManagers
     public abstract class BaseProcessManager<T, HeaderType> where T : Enum
         where HeaderType : BaseHeaderType
     {
-        protected IDictionaryDataProvider _dictionaryProcessManager;
+        protected IDictionaryDataProvider _dictionaryDataProvider;
         protected ISerializer _serializer;
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace Logic.ProcessManagers
             var documentModel = this.GetModel(content, ref errorMessage);
             if (!string.IsNullOrWhiteSpace(errorMessage))
             {
-                // On error the title is still built, so _dictionaryProcessManager must be set even
+                // On error the title is still built, so _dictionaryDataProvider must be set even
                 // when parsing fails.
                 return new BaseDocumentInitResult<HeaderType>(documentModel, this.GetPageTitleByMessageType(this.MessageType), errorMessage);
             }
@@ -79,9 +79,9 @@ namespace Logic.ProcessManagers
         protected string GetPageTitleByMessageType(T type)
         {
             // The format receives the enum member name as argument 0 and its description as
-            // argument 1; _dictionaryProcessManager is never assigned here, so a derived class
+            // argument 1; _dictionaryDataProvider is never assigned here, so a derived class
             // must set it first.
-            return string.Format(_dictionaryProcessManager.DisplayMemberFormat, type.ToString(), type.GetDescription());
+            return string.Format(_dictionaryDataProvider.DisplayMemberFormat, type.ToString(), type.GetDescription());
         }
 
         /// <summary>

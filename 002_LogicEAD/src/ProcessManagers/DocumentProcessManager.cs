@@ -29,7 +29,7 @@ namespace Logic.EAD.ProcessManagers
         /// </summary>
         public DocumentProcessManager(DocumentType messageType) : base(messageType)
         {
-            _dictionaryProcessManager = new Logic.EAD.Utils.DictionaryDataProvider();
+            _dictionaryDataProvider = new Logic.EAD.Utils.DictionaryDataProvider();
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace Logic.EAD.ProcessManagers
         /// </summary>
         public DocumentProcessManager(DocumentType messageType, byte[] pl733DictContent) : base(messageType)
         {
-            _dictionaryProcessManager = new Logic.EAD.Utils.DictionaryDataProvider(pl733DictContent);
+            _dictionaryDataProvider = new Logic.EAD.Utils.DictionaryDataProvider(pl733DictContent);
             // The dictionary namespace is always taken from the PL733 message type, whatever
             // document type this manager handles.
             var documentNamespace = (XNamespace)MessageNamespaceHelper.GetCurrentNamespaceByType(Gallatro.Emcs.Common.Common.MessageType.PL733).Namespace;

@@ -32,13 +32,13 @@ namespace Logic.ESAD.ProcessManagers
             : base(messageType)
         {
             // Built without dictionary content, so PL733-backed lists are not available here.
-            _dictionaryProcessManager = new Logic.ESAD.Utils.DictionaryDataProvider();
+            _dictionaryDataProvider = new Logic.ESAD.Utils.DictionaryDataProvider();
         }
 
         public DocumentProcessManager(DocumentType messageType, byte[] pl733DictContent)
             : base(messageType)
         {
-            _dictionaryProcessManager = new Logic.ESAD.Utils.DictionaryDataProvider(pl733DictContent);
+            _dictionaryDataProvider = new Logic.ESAD.Utils.DictionaryDataProvider(pl733DictContent);
             // The namespace comes from the current PL733 type so the validator can find
             // Body/ExternalListOfCodes in the dictionary XML.
             XNamespace namespaze = MessageNamespaceHelper.GetCurrentNamespaceByType(Gallatro.Emcs.Common.Common.MessageType.PL733).Namespace;
