@@ -33,9 +33,7 @@ namespace Logic.BusinessValidation
         {
             var codeTag = _dictionaryCodeXmlTag[dictionary];
             var nodes = FindDictionaryNodes(dictionary, codeTag, dictionaryValue, date);
-            var result = ConvertXmlNodesToDictionaryValue(nodes, codeTag);
-
-            return result;
+            return ConvertXmlNodesToDictionaryValue(nodes, codeTag);
         }
 
         /// <summary>
@@ -232,11 +230,11 @@ namespace Logic.BusinessValidation
             foreach (var dictionaryValueType in _dictionaryValueTypeXmlTags.ToList())
             {
                 // SingleOrDefault throws when a tag occurs more than once in the entry.
-                var tempElement = element.Descendants().Where(x => x.Name.LocalName == dictionaryValueType.Value).SingleOrDefault();
+                var valueElement = element.Descendants().Where(x => x.Name.LocalName == dictionaryValueType.Value).SingleOrDefault();
 
-                if (tempElement != null)
+                if (valueElement != null)
                 {
-                    object tempResult = tempElement.Value;
+                    object value = valueElement.Value;
 
                     if (dictionaryValueType.Key == DictionaryValueType.AlcoholicStrengthApplicabilityFlag ||
                             dictionaryValueType.Key == DictionaryValueType.CountableFlag ||
@@ -245,7 +243,7 @@ namespace Logic.BusinessValidation
                     {
                         // The flags are stored as int, so "1" becomes 1. Non-numeric text throws
                         // FormatException.
-                        tempResult = int.Parse((string)tempResult);
+                        value = int.Parse((string)value);
                     }
 
                     if (dictionaryValueType.Key == DictionaryValueType.ProductPurpose)
@@ -256,10 +254,10 @@ namespace Logic.BusinessValidation
                             var purposes = purposeElement.Descendants().Select(x => x.Value);
                             // Example: pattern "2204" with purposes A and B gives "2204:A,B".
                             // Without a ProductPurposes element only the pattern is stored.
-                            tempResult = $"{tempElement.Value}:{string.Join(",", purposes)}";
+                            value = $"{valueElement.Value}:{string.Join(",", purposes)}";
                         }
                     }
-                    result.Items[dictionaryValueType.Key] = tempResult;
+                    result.Items[dictionaryValueType.Key] = value;
                 }
             }
             return result;
