@@ -10,12 +10,12 @@ namespace Logic.Utils
         /// Comparisons against these arrays are ordinal and case-sensitive, so codes must arrive in
         /// upper case.
         /// </summary>
-        public static readonly string[] AdditionalQuantityRequiredExciseProductCodes = new string[6] { "E200", "E300", "E700", "E800", "E910", "E920" };
-        public static readonly string[] BiofuelContentMeetsQualityRequirementsRequiredCnCodes = new string[4] { "27101942", "27101943", "27101944", "27102011" };
-        public static readonly string[] FiscalMarkUsedFlagRequiredExciseProductCodes = new string[7] { "T003", "T004", "T005", "T200", "T300", "T400", "T500" };
-        public static readonly string[] FuelTypeOptionalExciseProductCodes = new string[6] { "E200", "E300", "E700", "E800", "E910", "E920" };
-        public static readonly string[] FuelTypeRequiredExciseProductCodes = new string[2] { "E600", "N300" };
-        public static readonly string[] MaxRetailPriceRequiredExciseProductCodes = new string[3] { "T200", "T400", "T500" };
+        public static readonly string[] AdditionalQuantityRequiredExciseProductCodes = new string[] { "E200", "E300", "E700", "E800", "E910", "E920" };
+        public static readonly string[] BiofuelContentMeetsQualityRequirementsRequiredCnCodes = new string[] { "27101942", "27101943", "27101944", "27102011" };
+        public static readonly string[] FiscalMarkUsedFlagRequiredExciseProductCodes = new string[] { "T003", "T004", "T005", "T200", "T300", "T400", "T500" };
+        public static readonly string[] FuelTypeOptionalExciseProductCodes = new string[] { "E200", "E300", "E700", "E800", "E910", "E920" };
+        public static readonly string[] FuelTypeRequiredExciseProductCodes = new string[] { "E600", "N300" };
+        public static readonly string[] MaxRetailPriceRequiredExciseProductCodes = new string[] { "T200", "T400", "T500" };
         /// <summary>
         /// Built once when the class is first used; each Contains call enumerates it again.
         /// </summary>
@@ -86,10 +86,10 @@ namespace Logic.Utils
         /// of throwing.
         /// </summary>
         public static bool IsNotColouredBlueAndMarkedFuelOilsRequired(string exciseProductCode, string cnCode) =>
-            exciseProductCode == "E440" || exciseProductCode == "E470" || (exciseProductCode == "E490" && int.TryParse(cnCode, out var fourDigitCnCode) && NotColouredRedAndMarkedFuelOilsRequiredE490CnCodeRange.Contains(fourDigitCnCode));
+            exciseProductCode == "E440" || exciseProductCode == "E470" || (exciseProductCode == "E490" && int.TryParse(cnCode, out var numericCnCode) && NotColouredRedAndMarkedFuelOilsRequiredE490CnCodeRange.Contains(numericCnCode));
 
         public static bool IsNotColouredRedAndMarkedFuelOilsRequired(string exciseProductCode, string cnCode) =>
-            exciseProductCode == "E440" || exciseProductCode == "E470" || (exciseProductCode == "E490" && int.TryParse(cnCode, out var fourDigitCnCode) && NotColouredRedAndMarkedFuelOilsRequiredE490CnCodeRange.Contains(fourDigitCnCode));
+            exciseProductCode == "E440" || exciseProductCode == "E470" || (exciseProductCode == "E490" && int.TryParse(cnCode, out var numericCnCode) && NotColouredRedAndMarkedFuelOilsRequiredE490CnCodeRange.Contains(numericCnCode));
 
         public static bool IsQuantityOfDisposableDevicesOptional(string exciseProductCode) =>
             exciseProductCode == "T002";
