@@ -8,7 +8,7 @@ using Xunit;
 namespace Logic.Tests
 {
     /// <summary>
-    /// J2: code lookup by date in example/data/PL733.xml.
+    /// Code lookup by date in example/data/PL733.xml.
     /// </summary>
     public class DictionaryProviderTests
     {
