@@ -119,9 +119,8 @@ namespace Logic.EAD.Utils
         /// <returns></returns>
         public IEnumerable<DictionaryItem<ChangedDestinationTypeCode>> GetChangedDestinationTypeCodes()
         {
-            // Casting to int keeps the enum values below 9, which are the first eight codes of the
-            // EAD list.
-            return GetEnumDictionary<ChangedDestinationTypeCode, Description>().Where(i => (int)i.Value < 9);
+            // Keeps the codes below CertifiedConsignee (9), those of the EAD list.
+            return GetEnumDictionary<ChangedDestinationTypeCode, Description>().Where(i => i.Value < ChangedDestinationTypeCode.CertifiedConsignee);
         }
 
         /// <summary>
@@ -153,7 +152,7 @@ namespace Logic.EAD.Utils
         {
             // The same cut-off as for changed destination codes applies here: values of 9 and
             // above are dropped.
-            return GetEnumDictionary<DestinationTypeCode, Description>().Where(i => (int)i.Value < 9);
+            return GetEnumDictionary<DestinationTypeCode, Description>().Where(i => i.Value < DestinationTypeCode.CertifiedConsignee);
         }
 
         /// <summary>
@@ -222,9 +221,9 @@ namespace Logic.EAD.Utils
         /// <returns></returns>
         public IEnumerable<DictionaryItem<OriginTypeCode>> GetOriginTypeCodes()
         {
-            // Only origin type values below 3 are offered, so later values such as the print
+            // Only origin type values below ORIGIN_DUTY_PAID (3) are offered, so the duty-paid
             // origin cannot be chosen.
-            return GetEnumDictionary<OriginTypeCode, Description>().Where(i => (int)i.Value < 3);
+            return GetEnumDictionary<OriginTypeCode, Description>().Where(i => i.Value < OriginTypeCode.ORIGIN_DUTY_PAID);
         }
 
         /// <summary>
