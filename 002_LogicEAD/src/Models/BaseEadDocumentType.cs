@@ -80,11 +80,11 @@ namespace Logic.EAD.Models
         {
             // Copying the handler first means an unsubscribe between the null check and the call
             // cannot leave a null to invoke.
-            var ph = PropertyChanged;
+            var propertyChanged = PropertyChanged;
 
-            if (ph != null)
+            if (propertyChanged != null)
             {
-                ph(this, new PropertyChangedEventArgs(propertyName));
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
         }
     }

@@ -23,7 +23,7 @@ namespace Logic.EAD.ProcessManager
         /// </summary>
         protected override IBaseDocumentType<HeaderType> GetModel(byte[] content, ref string errorMessage)
         {
-            PL818Type responseFromUC8 = null;
+            PL818Type model = null;
 
             if (content != null)
             {
@@ -31,14 +31,14 @@ namespace Logic.EAD.ProcessManager
                 {
                     // If deserialization succeeds but the property reads below throw, the parsed
                     // model is still kept. Only errorMessage is set in that case.
-                    responseFromUC8 = _serializer.GetFromBytes<PL818Type>(content);
+                    model = _serializer.GetFromBytes<PL818Type>(content);
                     // These reads throw if the body or the report is missing, and that turns a
                     // structurally incomplete document into an error message.
-                    var attributes = responseFromUC8.BodyBinding
+                    var attributes = model.BodyBinding
                                                         .AcceptedOrRejectedReportOfReceiptExportWithGuaranteeBinding
                                                         .AttributesBinding;
 
-                    var destinationOffice = responseFromUC8.BodyBinding
+                    var destinationOffice = model.BodyBinding
                                                         .AcceptedOrRejectedReportOfReceiptExportWithGuaranteeBinding
                                                         .DestinationOfficeBinding;
                 }
@@ -49,11 +49,11 @@ namespace Logic.EAD.ProcessManager
             }
 
             // This branch covers both null content and a failed deserialization.
-            if (responseFromUC8 == null)
+            if (model == null)
             {
                 // The nested objects are created up front so that callers can dereference the
                 // body, the attributes and the destination office without null checks.
-                responseFromUC8 = new PL818Type
+                model = new PL818Type
                 {
                     Body = new BodyType
                     {
@@ -65,7 +65,7 @@ namespace Logic.EAD.ProcessManager
                     }
                 };
             }
-            return responseFromUC8;
+            return model;
         }
     }
 }

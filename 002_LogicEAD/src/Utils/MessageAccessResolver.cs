@@ -40,8 +40,8 @@ namespace Logic.EAD.Utils
             // grants access.
             try
             {
-                var originTypeCodePath1 = GetPathValue(GetXmlDoc(fileContent), originTypeCodePath);
-                var originTypeCode = EnumHelper.ParseByXmlEnumAttribute<Logic.Models.OriginTypeCode>(originTypeCodePath1);
+                var originTypeCodeValue = GetPathValue(GetXmlDoc(fileContent), originTypeCodePath);
+                var originTypeCode = EnumHelper.ParseByXmlEnumAttribute<Logic.Models.OriginTypeCode>(originTypeCodeValue);
 
                 // Access is refused only when the origin is duty paid (3).
                 return originTypeCode != Logic.Models.OriginTypeCode.ORIGIN_DUTY_PAID;

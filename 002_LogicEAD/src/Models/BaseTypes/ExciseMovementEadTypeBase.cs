@@ -11,14 +11,14 @@ namespace Logic.EAD.Models.BaseTypes
 
         protected override void InitiatePropertyValidatorDictionary()
         {
-            if (!(this is IExciseMovementEadType iem))
+            if (!(this is IExciseMovementEadType exciseMovement))
             {
                 throw new Exception("Klasa dziedzicząca po ExciseMovementEadTypeBase musi implementować interfejs IExciseMovementEadType");
             }
 
             // The pattern spans 21 characters: 2 digits, 2 uppercase letters, 16 uppercase letters
             // or digits, then 1 digit. The control number check is enabled on top of it.
-            AddOrReplaceModelValidator(fieldName: nameof(iem.AdministrativeReferenceCode), value: iem.AdministrativeReferenceCode, validator: new ModelValidator
+            AddOrReplaceModelValidator(fieldName: nameof(exciseMovement.AdministrativeReferenceCode), value: exciseMovement.AdministrativeReferenceCode, validator: new ModelValidator
             {
                 CheckControlNumber = true,
                 FieldName = "Numer ARC",
@@ -27,7 +27,7 @@ namespace Logic.EAD.Models.BaseTypes
             });
 
             // Describes 1 to 99 with no leading zero: 1 to 9, or 10 to 99.
-            AddOrReplaceModelValidator(fieldName: nameof(iem.SequenceNumber), value: iem.SequenceNumber, validator: new ModelValidator
+            AddOrReplaceModelValidator(fieldName: nameof(exciseMovement.SequenceNumber), value: exciseMovement.SequenceNumber, validator: new ModelValidator
             {
                 FieldName = "Numer porządkowy",
                 IsRequired = true,

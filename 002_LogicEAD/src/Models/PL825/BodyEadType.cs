@@ -74,7 +74,7 @@ namespace Logic.EAD.Models.PL825 {
         private bool _additionalQuantityFieldVisible;
         private bool _notColouredRedAndMarkedFuelOilsFieldVisible;
         private bool _notColouredBlueAndMarkedFuelOilsFieldVisible;
-        private int _packageErrorsErrorsField;
+        private int _packageErrorsField;
         private ObservableCollection<object> _packageObservableCollectionField;
 
         /// <remarks/>
@@ -334,11 +334,11 @@ namespace Logic.EAD.Models.PL825 {
         {
             get
             {
-                return _packageErrorsErrorsField;
+                return _packageErrorsField;
             }
             set
             {
-                _packageErrorsErrorsField = value;
+                _packageErrorsField = value;
                 RaisePropertyChanged("PackageErrors");
             }
         }

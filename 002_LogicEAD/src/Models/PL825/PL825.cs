@@ -162,9 +162,8 @@ namespace Logic.EAD.Models.PL825
                     {
                         _bodyEadObservableCollectionField = new System.Collections.ObjectModel.ObservableCollection<object>(bodyEadField.Select((i, index) =>
                         {
-                            var result = i;
                             i.BodyRecordUniqueReference = (index + 1).ToString();
-                            return result;
+                            return i;
                         }));
                     }
 
