@@ -35,7 +35,7 @@ namespace Logic.EAD.Utils
             if (messageType2Namespaces == null)
             {
                 // Every message class maps to the namespaces registered for its message type, and
-                // these are used when the XML is read or written.
+                // these are used when the XML is written.
                 messageType2Namespaces = new Dictionary<Type, XmlSerializerNamespaces>();
                 //EAD
                 messageType2Namespaces[typeof(PL705Type)] =

@@ -21,7 +21,7 @@ namespace Logic.EAD.Utils
             // A null or empty code never qualifies.
             if (!string.IsNullOrEmpty(cnCode))
             {
-                // Each code matches on a 4-digit heading prefix, checked by ordinal-insensitive
+                // Each code matches on a 4-digit heading prefix, checked by culture-sensitive
                 // StartsWith with the current culture. Heading 2710 qualifies only with one of the
                 // listed 4-digit endings, so "27101211" returns true and "27101241" returns false.
                 if (cnCode.StartsWith("2705") ||
