@@ -107,15 +107,15 @@ namespace Logic.ESAD.Utils
 
         public IEnumerable<DictionaryItem<Logic.Models.ChangedDestinationTypeCode>> GetChangedDestinationTypeCodes()
         {
-            // Only members whose numeric value is 9 or more are offered.
+            // Only members from CertifiedConsignee (9) on are offered.
             return this.GetEnumDictionary<Logic.Models.ChangedDestinationTypeCode,
-            Gallatro.Emcs.Common.Common.Enums.Description>().Where(i => { return (int)i.Value >= 9; });
+            Gallatro.Emcs.Common.Common.Enums.Description>().Where(i => { return i.Value >= Logic.Models.ChangedDestinationTypeCode.CertifiedConsignee; });
         }
         public IEnumerable<DictionaryItem<Logic.Models.DestinationTypeCode>> GetDestinationTypeCodes()
         {
             return this.GetEnumDictionary<Logic.Models.DestinationTypeCode,
                 Gallatro.Emcs.Common.Common.Enums.Description>()
-            .Where(i => { return ((int)i.Value >= 9 && i.Value != Logic.Models.DestinationTypeCode.ReturnToThePlaceOfDispatchOfTheConsignor); });
+            .Where(i => { return (i.Value >= Logic.Models.DestinationTypeCode.CertifiedConsignee && i.Value != Logic.Models.DestinationTypeCode.ReturnToThePlaceOfDispatchOfTheConsignor); });
         }
         public IEnumerable<DictionaryItem<Logic.Models.Interfaces.IExciseProductType>> GetESADExciseProducts()
         {
@@ -137,7 +137,7 @@ namespace Logic.ESAD.Utils
         {
             return this.GetEnumDictionary<Logic.Models.OriginTypeCode,
                 Gallatro.Emcs.Common.Common.Enums.Description>()
-            .Where(i => { return ((int)i.Value >= 3); });
+            .Where(i => { return (i.Value >= Logic.Models.OriginTypeCode.ORIGIN_DUTY_PAID); });
         }
 
         /// <summary>
