@@ -41,9 +41,9 @@ namespace Logic.ESAD.ProcessManagers
             _dictionaryDataProvider = new Logic.ESAD.Utils.DictionaryDataProvider(pl733DictContent);
             // The namespace comes from the current PL733 type so the validator can find
             // Body/ExternalListOfCodes in the dictionary XML.
-            XNamespace namespaze = MessageNamespaceHelper.GetCurrentNamespaceByType(Gallatro.Emcs.Common.Common.MessageType.PL733).Namespace;
+            XNamespace documentNamespace = MessageNamespaceHelper.GetCurrentNamespaceByType(Gallatro.Emcs.Common.Common.MessageType.PL733).Namespace;
 
-            _businessValidator = new BusinessValidator<DocumentType>(new DictionaryProvider(pl733DictContent, namespaze, "Body", "ExternalListOfCodes"));
+            _businessValidator = new BusinessValidator<DocumentType>(new DictionaryProvider(pl733DictContent, documentNamespace, "Body", "ExternalListOfCodes"));
         }
 
         public DocumentSavingResult SaveDocumentContent(IBaseDocumentType<HeaderType> baseDocument, string xmlFileName)
@@ -70,16 +70,16 @@ namespace Logic.ESAD.ProcessManagers
             try
             {
                 var pdfGenerator = new PdfGenerator<DocumentType>();
-                var documentResourceJournal = DocumentTypeHelper.GetDocumentXslEnum(MessageType);
+                var documentXslEnum = DocumentTypeHelper.GetDocumentXslEnum(MessageType);
 
                 // Only the journal layout has an emergency-mode variant; other layouts ignore the
                 // flag.
-                if (documentResourceJournal == DocumentXslEnum.PrintEsadJournal && IsEmergencyModeEnabled)
+                if (documentXslEnum == DocumentXslEnum.PrintEsadJournal && IsEmergencyModeEnabled)
                 {
-                    documentResourceJournal = DocumentXslEnum.PrintEsadJournalInEmergencyMode;
+                    documentXslEnum = DocumentXslEnum.PrintEsadJournalInEmergencyMode;
                 }
 
-                using var resultDocument = pdfGenerator.GeneratePdf(messageContent, documentResourceJournal);
+                using var resultDocument = pdfGenerator.GeneratePdf(messageContent, documentXslEnum);
 
                 using (var file = new FileStream(pdfFileName, FileMode.Create, FileAccess.Write))
                 {
@@ -102,8 +102,8 @@ namespace Logic.ESAD.ProcessManagers
             try
             {
                 // The PDF is built from the bare message with no envelope, unlike the saved XML.
-                var bytemessage = _serializer.GenerateBytes(baseDocument.GetType(), baseDocument);
-                return this.SavePdfDocument(bytemessage, pdfFileName, IsEmergencyModeEnabled);
+                var messageContent = _serializer.GenerateBytes(baseDocument.GetType(), baseDocument);
+                return this.SavePdfDocument(messageContent, pdfFileName, IsEmergencyModeEnabled);
             }
             catch (Exception ex)
             {
@@ -111,8 +111,6 @@ namespace Logic.ESAD.ProcessManagers
             }
         }
         #region Business Validation
-
-        #region ISV789
 
         public BusinessValidationResult Validate(byte[] messageContent, DocumentType documentType)
         {
@@ -127,8 +125,6 @@ namespace Logic.ESAD.ProcessManagers
             return new BusinessValidationResult();
 
         }
-        #endregion
-
         #endregion
 
         #region Abstract Methods Definition
