@@ -140,7 +140,7 @@ public class BodyEadType : DataErrorInfoBaseNotifier, System.ComponentModel.INot
             IsBiofuelContentMeetsQualityRequirementsRequired(true);
             IsNotColouredBlueAndMarkedFuelOilsRequired(true);
             IsNotColouredRedAndMarkedFuelOilsRequired(true);
-            IsZeroRatedExciseTaxApplying();
+            ClearZeroRatedExciseTaxIfNotApplicable();
             RaisePropertyChanged("CnCodeBinding");
         }
     }
@@ -581,7 +581,7 @@ public class BodyEadType : DataErrorInfoBaseNotifier, System.ComponentModel.INot
         if (!DensitySpecified)
             DensityBinding = null;
 
-        IsZeroRatedExciseTaxApplying();
+        ClearZeroRatedExciseTaxIfNotApplicable();
     }
 
     private bool IsAdditionalQuantityRequired(bool setSpecified)
@@ -715,7 +715,7 @@ public class BodyEadType : DataErrorInfoBaseNotifier, System.ComponentModel.INot
         return false;
     }
 
-    private void IsZeroRatedExciseTaxApplying()
+    private void ClearZeroRatedExciseTaxIfNotApplicable()
     {
         if (ExciseProductBinding?.Value?.ExciseProductsCategoryCode != "E" || !ZeroRatedExciseTaxHelper.CnCodesWhichApplies(CnCode))
         {

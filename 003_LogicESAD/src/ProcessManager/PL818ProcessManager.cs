@@ -30,8 +30,8 @@ namespace Logic.ESAD.ProcessManager
                     result = _serializer.GetFromBytes<PL818Type>(content);
                     // Reading both bindings makes any error they raise happen here and get
                     // reported through errorMessage.
-                    var test1 = result.BodyBinding.AcceptedOrRejectedReportOfReceiptExportWithGuaranteeBinding.AttributesBinding;
-                    var test2 = result.BodyBinding.AcceptedOrRejectedReportOfReceiptExportWithGuaranteeBinding.DestinationOfficeBinding;
+                    var attributes = result.BodyBinding.AcceptedOrRejectedReportOfReceiptExportWithGuaranteeBinding.AttributesBinding;
+                    var destinationOffice = result.BodyBinding.AcceptedOrRejectedReportOfReceiptExportWithGuaranteeBinding.DestinationOfficeBinding;
 
                     
                 }

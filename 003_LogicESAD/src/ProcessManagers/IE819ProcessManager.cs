@@ -27,7 +27,7 @@ namespace Logic.ESAD.ProcessManagers
 					ie819 = _serializer.GetFromBytes<IE819Type>(content);
 					// Touching this chain makes a message without those sections throw here, so
 					// the error text is recorded.
-					var attr = ie819.BodyBinding.AlertOrRejectionOfEADBinding.AttributesBinding;
+					var attributes = ie819.BodyBinding.AlertOrRejectionOfEADBinding.AttributesBinding;
 				}
 				catch(Exception ex)
 				{

@@ -17,7 +17,7 @@ namespace Logic.ESAD.Models.BaseTypes {
             }
             // Name, pattern, requirement and length come from overridable members, so derived
             // traders can change one identifier rule without repeating the rest.
-            AddOrReplaceModelValidator(nameof(info.Traderid), info.Traderid, new Utils.ModelValidator() { FieldName = TraderIdName, Pattern = TraderIdPattern, IsRequired = TradeIdIsRequired, MaxLength = TraderIdLength });
+            AddOrReplaceModelValidator(nameof(info.Traderid), info.Traderid, new Utils.ModelValidator() { FieldName = TraderIdName, Pattern = TraderIdPattern, IsRequired = TraderIdIsRequired, MaxLength = TraderIdLength });
             AddOrReplaceModelValidator(nameof(info.TraderName), info.TraderName, new Utils.ModelValidator() { FieldName = "Nazwa podmiotu", IsRequired = true, MaxLength = 182 });
             AddOrReplaceModelValidator(nameof(info.StreetName), info.StreetName, new Utils.ModelValidator() { FieldName = "Ulica", IsRequired = true, MaxLength = 65 });
             AddOrReplaceModelValidator(nameof(info.StreetNumber), info.StreetNumber, new Utils.ModelValidator() { FieldName = "Numer domu", MinLength= 1, MaxLength = 11 });
@@ -35,6 +35,6 @@ namespace Logic.ESAD.Models.BaseTypes {
         /// <summary>
         /// Override with false where the identifier may be left empty.
         /// </summary>
-        protected virtual bool TradeIdIsRequired => true;
+        protected virtual bool TraderIdIsRequired => true;
     }
 }

@@ -12,7 +12,7 @@ namespace Logic.ESAD.Models.PL815
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/EAD/PL815/2025/02/")]
     public class EadEsadDraftType : Logic.Models.Extensions.Validations.DataErrorInfoBaseNotifier, System.ComponentModel.INotifyPropertyChanged {
         
-        private int _importSadErrorsErrorsField;
+        private int _importSadErrorsField;
         
         private System.Collections.ObjectModel.ObservableCollection<object> _importSadObservableCollectionField;
         
@@ -99,10 +99,10 @@ namespace Logic.ESAD.Models.PL815
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public int ImportSadErrors {
             get {
-                return this._importSadErrorsErrorsField;
+                return this._importSadErrorsField;
             }
             set {
-                this._importSadErrorsErrorsField = value;
+                this._importSadErrorsField = value;
                 this.RaisePropertyChanged("ImportSadErrors");
             }
         }
@@ -127,7 +127,7 @@ namespace Logic.ESAD.Models.PL815
                             || (this._importSadObservableCollectionField.Count == 0))) {
                             this.ImportSad = null;
                         } else {
-                            this.ImportSad = ((ImportSadType[])(value.Select((i) => ((ImportSadType)(i))).ToArray()));
+                            this.ImportSad = value.Select((i) => ((ImportSadType)(i))).ToArray();
                         }
                 this.RaisePropertyChanged("ImportSadObservableCollection");
             }

@@ -74,7 +74,7 @@ namespace Logic.ESAD.Models.PL815 {
                             || (this._guarantorTraderObservableCollectionField.Count == 0))) {
                             this.GuarantorTrader = null;
                         } else {
-                            this.GuarantorTrader = ((GuarantorTraderType[])(value.Select((i) => ((GuarantorTraderType)(i))).ToArray()));
+                            this.GuarantorTrader = value.Select((i) => ((GuarantorTraderType)(i))).ToArray();
                         }
                 this.RaisePropertyChanged("GuarantorTraderObservableCollection");
             }
@@ -95,20 +95,20 @@ namespace Logic.ESAD.Models.PL815 {
 
         private void SetNumberOfGuarantorTraders()
         {
-            int NumberOfGuarantorTraders = 0;
+            int numberOfGuarantorTraders = 0;
             if(Logic.ESAD.Utils.GuarantorTraderHelper.OneGuarantorCodes.Contains(GuarantorTypeCode))
             {
-                NumberOfGuarantorTraders = 1;
+                numberOfGuarantorTraders = 1;
             }
             else if (Logic.ESAD.Utils.GuarantorTraderHelper.TwoGuarantorCodes.Contains(GuarantorTypeCode))
             {
-                NumberOfGuarantorTraders = 2;
+                numberOfGuarantorTraders = 2;
             }
 
-            if (NumberOfGuarantorTraders == 0)
+            if (numberOfGuarantorTraders == 0)
             {
                 GuarantorTraderObservableCollection.Clear();
-            }else if (GuarantorTraderObservableCollection.Count > NumberOfGuarantorTraders)
+            }else if (GuarantorTraderObservableCollection.Count > numberOfGuarantorTraders)
             {
                 GuarantorTraderObservableCollection.RemoveAt(1);
             }

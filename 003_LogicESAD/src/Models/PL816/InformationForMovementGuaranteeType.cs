@@ -116,10 +116,9 @@ namespace Logic.ESAD.Models.PL816 {
                     else
                     {
                         this._bodyEsadObservableCollectionField = new System.Collections.ObjectModel.ObservableCollection<object>(
-                            this.bodyEsadField.Select<BodyEsadType, BodyEsadType>((i, index) =>
+                            this.bodyEsadField.Select((bodyEsad, index) =>
                             {
-                                BodyEsadType bodyEsad = i;
-                                i.BodyRecordUniqueReference = (index + 1).ToString();
+                                bodyEsad.BodyRecordUniqueReference = (index + 1).ToString();
 
                                 bodyEsad.ZeroRatedExciseTaxChanged -= Body_ZeroRatedExciseTaxChanged;
                                 bodyEsad.ZeroRatedExciseTaxChanged += Body_ZeroRatedExciseTaxChanged;

@@ -144,19 +144,19 @@ namespace Logic.ESAD.Models.PL816 {
 
         private void SetNumberOfGuarantorTraders()
         {
-            int guarantorTradersnumber = 0;
+            int numberOfGuarantorTraders = 0;
             if (GuarantorTraderHelper.OneGuarantorCodes.Contains(this.GuarantorTypeCode))
-                guarantorTradersnumber = 1;
+                numberOfGuarantorTraders = 1;
             else if (GuarantorTraderHelper.TwoGuarantorCodes.Contains(this.GuarantorTypeCode))
-                guarantorTradersnumber = 2;
+                numberOfGuarantorTraders = 2;
 
-            if (guarantorTradersnumber == 0)
+            if (numberOfGuarantorTraders == 0)
             {
                 this.GuarantorTraderObservableCollection.Clear();
                 return;
             }
 
-            if (this.GuarantorTraderObservableCollection.Count > guarantorTradersnumber)
+            if (this.GuarantorTraderObservableCollection.Count > numberOfGuarantorTraders)
                 this.GuarantorTraderObservableCollection.RemoveAt(1);
         }
 
